@@ -348,7 +348,7 @@ namespace LogViewer
                         DrawWord(g, "Kør til næste plus index", 97);
                         DrawWord(g, "Kør til næste minus index", 99);
                         DrawWord(g, "Karruselretning", 101);
-                        DrawWord(g, "Position limit", 102);
+                        DrawWord(g, "Position limit", 103);
 
                         break;
                     case 302:

@@ -7,6 +7,369 @@ namespace WinRobot
 {
     public partial class Indstilling : Form
     {
+        private bool loading = true;
+
+        public Indstilling()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Each axis's group boxes are enabled while its axis checkbox is ticked.
+        /// </summary>
+        private void EnableGroupBox()
+        {
+            groupBoxAkse1.Enabled = groupBoxMotor1.Enabled = groupBoxs1.Enabled = chAkse1.Checked;
+            groupBoxAkse2.Enabled = groupBoxMotor2.Enabled = groupBoxs2.Enabled = chAkse2.Checked;
+            groupBoxAkse3.Enabled = groupBoxMotor3.Enabled = groupBoxs3.Enabled = chAkse3.Checked;
+            groupBoxAkse4.Enabled = groupBoxMotor4.Enabled = groupBoxs4.Enabled = chAkse4.Checked;
+            groupBoxAkse5.Enabled = groupBoxMotor5.Enabled = groupBoxs5.Enabled = chAkse5.Checked;
+            groupBoxAkse6.Enabled = groupBoxMotor6.Enabled = groupBoxs6.Enabled = chAkse6.Checked;
+        }
+
+        /// <summary>
+        /// Reads every control back into cRobot, Joystik and Settings.Default, the reverse of
+        /// Indstilling_Load, and keeps the stores.
+        /// </summary>
+        private void SaveData()
+        {
+            cRobot.Instance.akseSetup[0].enable = chAkse1.Checked;
+            cRobot.Instance.akseSetup[1].enable = chAkse2.Checked;
+            cRobot.Instance.akseSetup[2].enable = chAkse3.Checked;
+            cRobot.Instance.akseSetup[3].enable = chAkse4.Checked;
+            cRobot.Instance.akseSetup[4].enable = chAkse5.Checked;
+            cRobot.Instance.akseSetup[5].enable = chAkse6.Checked;
+            cRobot.Instance.akseSetup[0].acceleration = (float)numAcceleration1.Value;
+            cRobot.Instance.akseSetup[1].acceleration = (float)numAcceleration2.Value;
+            cRobot.Instance.akseSetup[2].acceleration = (float)numAcceleration3.Value;
+            cRobot.Instance.akseSetup[3].acceleration = (float)numAcceleration4.Value;
+            cRobot.Instance.akseSetup[4].acceleration = (float)numAcceleration5.Value;
+            cRobot.Instance.akseSetup[5].acceleration = (float)numAcceleration6.Value;
+            cRobot.Instance.akseSetup[0].maxSpeed = (float)numMaxHast1.Value;
+            cRobot.Instance.akseSetup[1].maxSpeed = (float)numMaxHast2.Value;
+            cRobot.Instance.akseSetup[2].maxSpeed = (float)numMaxHast3.Value;
+            cRobot.Instance.akseSetup[3].maxSpeed = (float)numMaxHast4.Value;
+            cRobot.Instance.akseSetup[4].maxSpeed = (float)numMaxHast5.Value;
+            cRobot.Instance.akseSetup[5].maxSpeed = (float)numMaxHast6.Value;
+            cRobot.Instance.akseSetup[0].iPosition = (float)numiPosition1.Value;
+            cRobot.Instance.akseSetup[1].iPosition = (float)numiPosition2.Value;
+            cRobot.Instance.akseSetup[2].iPosition = (float)numiPosition3.Value;
+            cRobot.Instance.akseSetup[3].iPosition = (float)numiPosition4.Value;
+            cRobot.Instance.akseSetup[4].iPosition = (float)numiPosition5.Value;
+            cRobot.Instance.akseSetup[5].iPosition = (float)numiPosition6.Value;
+            cRobot.Instance.akseSetup[0].length = (int)numWorkLength1.Value;
+            cRobot.Instance.akseSetup[1].length = (int)numWorkLength2.Value;
+            cRobot.Instance.akseSetup[2].length = (int)numWorkLength3.Value;
+            cRobot.Instance.akseSetup[3].length = (int)numWorkLength4.Value;
+            cRobot.Instance.akseSetup[4].length = (int)numWorkLength5.Value;
+            cRobot.Instance.akseSetup[5].length = (int)numWorkLength6.Value;
+            cRobot.Instance.akseSetup[0].navn = textNavn1.Text;
+            cRobot.Instance.akseSetup[1].navn = textNavn2.Text;
+            cRobot.Instance.akseSetup[2].navn = textNavn3.Text;
+            cRobot.Instance.akseSetup[3].navn = textNavn4.Text;
+            cRobot.Instance.akseSetup[4].navn = textNavn5.Text;
+            cRobot.Instance.akseSetup[5].navn = textNavn6.Text;
+            cRobot.Instance.akseSetup[0].brakeEna = chBremse1.Checked;
+            cRobot.Instance.akseSetup[1].brakeEna = chBremse2.Checked;
+            cRobot.Instance.akseSetup[2].brakeEna = chBremse3.Checked;
+            cRobot.Instance.akseSetup[3].brakeEna = chBremse4.Checked;
+            cRobot.Instance.akseSetup[4].brakeEna = chBremse5.Checked;
+            cRobot.Instance.akseSetup[5].brakeEna = chBremse6.Checked;
+            cRobot.Instance.akseSetup[0].mountInverse = chMountInverse1.Checked;
+            cRobot.Instance.akseSetup[1].mountInverse = chMountInverse2.Checked;
+            cRobot.Instance.akseSetup[2].mountInverse = chMountInverse3.Checked;
+            cRobot.Instance.akseSetup[3].mountInverse = chMountInverse4.Checked;
+            cRobot.Instance.akseSetup[4].mountInverse = chMountInverse5.Checked;
+            cRobot.Instance.akseSetup[5].mountInverse = chMountInverse6.Checked;
+            cRobot.Instance.akseSetup[0].axisOffset = (float)numAkseOffset1.Value;
+            cRobot.Instance.akseSetup[1].axisOffset = (float)numAkseOffset2.Value;
+            cRobot.Instance.akseSetup[2].axisOffset = (float)numAkseOffset3.Value;
+            cRobot.Instance.akseSetup[3].axisOffset = (float)numAkseOffset4.Value;
+            cRobot.Instance.akseSetup[4].axisOffset = (float)numAkseOffset5.Value;
+            cRobot.Instance.akseSetup[5].axisOffset = (float)numAkseOffset6.Value;
+            cRobot.Instance.akseSetup[0].motorPulse = (int)numMotorPulse1.Value;
+            cRobot.Instance.akseSetup[1].motorPulse = (int)numMotorPulse2.Value;
+            cRobot.Instance.akseSetup[2].motorPulse = (int)numMotorPulse3.Value;
+            cRobot.Instance.akseSetup[3].motorPulse = (int)numMotorPulse4.Value;
+            cRobot.Instance.akseSetup[4].motorPulse = (int)numMotorPulse5.Value;
+            cRobot.Instance.akseSetup[5].motorPulse = (int)numMotorPulse6.Value;
+            cRobot.Instance.akseSetup[0].motorAfstand = (float)numMotorGear1.Value;
+            cRobot.Instance.akseSetup[1].motorAfstand = (float)numMotorGear2.Value;
+            cRobot.Instance.akseSetup[2].motorAfstand = (float)numMotorGear3.Value;
+            cRobot.Instance.akseSetup[3].motorAfstand = (float)numMotorGear4.Value;
+            cRobot.Instance.akseSetup[4].motorAfstand = (float)numMotorGear5.Value;
+            cRobot.Instance.akseSetup[5].motorAfstand = (float)numMotorGear6.Value;
+            cRobot.Instance.akseSetup[0].synkSekvens = (int)numAutoSekvens1.Value;
+            cRobot.Instance.akseSetup[1].synkSekvens = (int)numAutoSekvens2.Value;
+            cRobot.Instance.akseSetup[2].synkSekvens = (int)numAutoSekvens3.Value;
+            cRobot.Instance.akseSetup[3].synkSekvens = (int)numAutoSekvens4.Value;
+            cRobot.Instance.akseSetup[4].synkSekvens = (int)numAutoSekvens5.Value;
+            cRobot.Instance.akseSetup[5].synkSekvens = (int)numAutoSekvens6.Value;
+            cRobot.Instance.akseSetup[0].synkRetning = comboSynkRetning1.SelectedIndex == 1;
+            cRobot.Instance.akseSetup[1].synkRetning = comboSynkRetning2.SelectedIndex == 1;
+            cRobot.Instance.akseSetup[2].synkRetning = comboSynkRetning3.SelectedIndex == 1;
+            cRobot.Instance.akseSetup[3].synkRetning = comboSynkRetning4.SelectedIndex == 1;
+            cRobot.Instance.akseSetup[4].synkRetning = comboSynkRetning5.SelectedIndex == 1;
+            cRobot.Instance.akseSetup[5].synkRetning = comboSynkRetning6.SelectedIndex == 1;
+            cRobot.Instance.akseSetup[0].synkPosition = (float)numSynkPos1.Value;
+            cRobot.Instance.akseSetup[1].synkPosition = (float)numSynkPos2.Value;
+            cRobot.Instance.akseSetup[2].synkPosition = (float)numSynkPos3.Value;
+            cRobot.Instance.akseSetup[3].synkPosition = (float)numSynkPos4.Value;
+            cRobot.Instance.akseSetup[4].synkPosition = (float)numSynkPos5.Value;
+            cRobot.Instance.akseSetup[5].synkPosition = (float)numSynkPos6.Value;
+            string sprog = cbLanguage.Text;
+            cRobot.Instance.language = sprog.Substring(sprog.IndexOf('(') + 1, sprog.IndexOf(')') - sprog.IndexOf('(') - 1);
+            cRobot.Instance.runAfterFinishFrom = (int)numRunAfterFinish.Value;
+            cRobot.Instance.runAfterFinishTo = (int)numRunAfterFinishTo.Value;
+            cRobot.Instance.run0PunktAfter = comboRun0punkt.SelectedIndex;
+            cRobot.Instance.run0PunktSpeed = (int)numRun0PunktSpeed.Value;
+            cRobot.Instance.run0PunktSpeedKnap = (int)numRun0PunktSpeedKnap.Value;
+            cRobot.Instance.ipAddress = textBoxIPaddress.Text;
+            cRobot.Instance.ipPort = (int)numIPport.Value;
+            cRobot.Instance.outputLimitAkse13 = (float)numOutputLimit13.Value;
+            cRobot.Instance.outputLimitAkse46 = (float)numOutputLimit46.Value;
+            cRobot.Instance.positionLimitAkse13 = (int)numPositionLimit13.Value;
+            cRobot.Instance.genIndkoblingsTid = (int)numGenIndkoblingTid.Value;
+            cRobot.Instance.formLukTid = (int)numFormLukTid.Value;
+            Settings.Default.DataBackupPath = textBoxPathToDatabase.Text;
+            cRobot.Instance.run0punktType = cbRunNulType.SelectedIndex;
+            cRobot.Instance.boksType = cbBoksType.SelectedIndex;
+            cRobot.Instance.boksWidth = (int)numBoksWidth.Value;
+            cRobot.Instance.boksHeight = (int)numBoksHeight.Value;
+            cRobot.Instance.boksYoffset = (int)numBoksYoffset.Value;
+            cRobot.Instance.vinkelPind = chVinkelPind.Checked;
+            cRobot.Instance.logStatus = chLogStatus.Checked;
+            cRobot.Instance.i700Motion = chi700Motion.Checked;
+            cRobot.Instance.karruselEna = chKarruselEna.Checked;
+            cRobot.Instance.kar1X = (int)numKar1X.Value;
+            cRobot.Instance.kar1Y = (int)numKar1Y.Value;
+            cRobot.Instance.kar2X = (int)numKar2X.Value;
+            cRobot.Instance.kar2Y = (int)numKar2Y.Value;
+            cRobot.Instance.indhentTid = (int)numIndhentTid.Value;
+            cRobot.Instance.graphVinkelOffset = (float)numGrafVinkelOffset.Value;
+            cRobot.Instance.flipLeftRight = chGrafFlipLeftRight.Checked;
+            cRobot.Instance.flipUpDown = chGrafFlipUpDown.Checked;
+            cRobot.Instance.grafVinkelRetning = chGrafRetning.Checked;
+            cRobot.Instance.graphWidth = (float)numGrafWidth.Value;
+            cRobot.Instance.grafPersistence = (int)numGrafPersistence.Value;
+            cRobot.Instance.karrselPulse = (float)numKarruselPulse.Value;
+            cRobot.Instance.karruselRetning = checkKarruselReting.Checked;
+            cRobot.Instance.maxServoToStrobeVinkel = (float)numMaxServoToStrobe.Value;
+            cRobot.Instance.baandFunktionEna = chBaandFunktionEna.Checked;
+            cRobot.Instance.baandEncoderCount = (int)numBaandCountPermm.Value;
+            cRobot.Instance.spejlFunktionEna = chSpejlFunktionEna.Checked;
+            cRobot.Instance.spejlRetvendtSide = comboSpejlRetvendtSide.SelectedIndex == 1;
+            cRobot.Instance.midtSynkroniseringEna = chMidtSynkEna.Checked;
+            cRobot.Instance.halvFlangePlacering = comboHalvflangePlacering.SelectedIndex == 1;
+            Joystik.Instance.joystikTreshold = (float)numTreshold.Value;
+            Joystik.Instance.linarity = vScrollBarLiarity.Value / 20.0f;
+            Joystik.Instance.joystikSpeed1 = (int)numSpeedAkse1.Value;
+            Joystik.Instance.joystikSpeed2 = (int)numSpeedAkse2.Value;
+            Joystik.Instance.joystikSpeed3 = (int)numSpeedAkse3.Value;
+            Joystik.Instance.joystikSpeed4 = (int)numSpeedAkse4.Value;
+            Joystik.Instance.joystikSpeed5 = (int)numSpeedAkse5.Value;
+            Joystik.Instance.joystikSpeed6 = (int)numSpeedAkse6.Value;
+            Joystik.Instance.joystikInv1 = chJoyInv1.Checked;
+            Joystik.Instance.joystikInv2 = chJoyInv2.Checked;
+            Joystik.Instance.joystikInv3 = chJoyInv3.Checked;
+            Joystik.Instance.joystikInv4 = chJoyInv4.Checked;
+            Joystik.Instance.joystikInv5 = chJoyInv5.Checked;
+            Joystik.Instance.joystikInv6 = chJoyInv6.Checked;
+            cRobot.Instance.joyStickTypeSeriel = radioComSeriel.Checked;
+            cRobot.Instance.joyStickTypeTCPIP = radioComTcpIp.Checked;
+            cRobot.Instance.joyStickTypeSeriel4linjer = radioComSeriel4linjer.Checked;
+            cRobot.Instance.joyStickSerielBaud = checkBoxSerielBaud.Checked;
+            cRobot.Instance.joystickTypePanel277 = radioComPanel277.Checked;
+            cRobot.Instance.joyStickTypeSeriel2 = radioComSeriel2.Checked;
+            cRobot.Instance.joyStickTypeTCPIP2 = radioComTcpIp2.Checked;
+            cRobot.Instance.joyStickTypeSeriel4linjer2 = radioComSeriel4linjer2.Checked;
+            cRobot.Instance.joyStickSerielBaud2 = checkBoxSerielBaud2.Checked;
+            cRobot.Instance.autoBackupNextDate = dateTimePickerAutoBackup.Value;
+            cRobot.Instance.autoBackupEna = chAutomatiskBackup.Checked;
+            cRobot.Instance.autoBackupHver = (int)numAutomatiskHverDag.Value;
+            cRobot.Instance.autoSletBackupEna = chAutomatiskSletBackup.Checked;
+            cRobot.Instance.autoSletBackupBehold = (int)numBeholdBackup.Value;
+
+            cRobot.Instance.SaveSetup();
+            Joystik.Instance.Save();
+            ConfigData.INSTANCE.Save();
+            Settings.Default.Save();
+        }
+
+        private void chAkse_CheckedChanged(object sender, EventArgs e)
+        {
+            EnableGroupBox();
+        }
+
+        private void buttonAnvend_Click(object sender, EventArgs e)
+        {
+            SaveData();
+        }
+
+        private void buttonDataBackupBrowse_Click(object sender, EventArgs e)
+        {
+            folderBrowserDialog.SelectedPath = textBoxPathToDatabase.Text;
+            if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+                textBoxPathToDatabase.Text = folderBrowserDialog.SelectedPath;
+        }
+
+        /// <summary>
+        /// Measures the axis of the pressed button (buttonMeasure is axis 1) and shows the
+        /// measured motor pulse and distance.
+        /// </summary>
+        private void buttonMeasure_Click(object sender, EventArgs e)
+        {
+            Button[] knapper = { buttonMeasure, buttonMeasure2, buttonMeasure3, buttonMeasure4, buttonMeasure5, buttonMeasure6 };
+            NumericUpDown[] pulse = { numMotorPulse1, numMotorPulse2, numMotorPulse3, numMotorPulse4, numMotorPulse5, numMotorPulse6 };
+            NumericUpDown[] afstand = { numMotorGear1, numMotorGear2, numMotorGear3, numMotorGear4, numMotorGear5, numMotorGear6 };
+            int akse = Array.IndexOf(knapper, sender);
+            new AxisSetup2(akse + 1).ShowDialog();
+            pulse[akse].Value = cRobot.Instance.akseSetup[akse].motorPulse;
+            afstand[akse].Value = (decimal)cRobot.Instance.akseSetup[akse].motorAfstand;
+        }
+
+        private void buttonGemLog_Click(object sender, EventArgs e)
+        {
+            Motion.INSTANCE.GemLog();
+        }
+
+        /// <summary>
+        /// Opens the Log viewer on the folder that Gem log saves in.
+        /// </summary>
+        private void buttonMachinelog_Click(object sender, EventArgs e)
+        {
+            LogViewer.Properties.Settings.Default.LastDirectory = Motion.INSTANCE.logMappe;
+            new LogViewer.MainFormView().Show();
+        }
+
+        private void numericUpDown2_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void chMountInverse1_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void numericUpDown18_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void numAcceleration1_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonSpecial_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonEditTekster_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void checkKarruselReting_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void comboSpejlRetvendtSide_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void numBaandCountPermm_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void chBaandFunktionEna_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonSetupCenter_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonKarruselSetup_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void chKarruselEna_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void numKarruselPulse_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void numKar1X_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void numKar1Y_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void numKar2X_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void numKar2Y_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void comboBox3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void numericUpDown54_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void chJoyInv1_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void chJoyInv2_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void chJoyInv3_CheckedChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void numSpeedAkse2_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void vScrollBarLiarity_Scroll(object sender, ScrollEventArgs e)
+        {
+        }
+
+        private void pictureBox_Paint(object sender, PaintEventArgs e)
+        {
+        }
+
+        private void label44_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void numTreshold_ValueChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void richJoyKalibrer_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonAutoKalibrer_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void Indstilling_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
         /// <summary>
         /// Fills every tab from cRobot.Instance, Joystik.Instance and Settings.Default, and sets
         /// captions through TextData. It all runs in one try block, so the first exception stops

@@ -1,0 +1,20 @@
+namespace LogViewer.Properties
+{
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+    {
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
+        public static Settings Default
+        {
+            get { return defaultInstance; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute(".")]
+        public string LastDirectory
+        {
+            get { return ((string)(this["LastDirectory"])); }
+            set { this["LastDirectory"] = value; }
+        }
+    }
+}

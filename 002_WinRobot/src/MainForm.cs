@@ -1,0 +1,79 @@
+using System;
+using System.Windows.Forms;
+
+namespace WinRobot
+{
+    /// <summary>
+    /// The main window: the status panel, which follows the motion controller's latest reply,
+    /// and the buttons that open the settings and the print window.
+    /// </summary>
+    public partial class MainForm : Form
+    {
+        private double distanceNulpunkt;
+
+        public MainForm()
+        {
+            InitializeComponent();
+            buttonSetup.Text = TextData.INSTANCE.GetString("SetupMain");
+            buttonPrint.Text = TextData.INSTANCE.GetString("MenuPrint");
+        }
+
+        private static string Bit(int v, int bit)
+        {
+            return ((v & (1 << bit)) != 0).ToString();
+        }
+
+        /// <summary>
+        /// Shows the latest reply with the names the Log viewer gives its bits.
+        /// </summary>
+        internal void VisStatus()
+        {
+            lock (Motion.MotionValueLock)
+            {
+                int status = Motion.INSTANCE.SvarInt(59);
+                int input1 = Motion.INSTANCE.SvarWord(105);
+                int input2 = Motion.INSTANCE.SvarWord(107);
+                uStatus.tTelegramNo.Text = Motion.INSTANCE.telegramNo.ToString();
+                uStatus.tIposition.Text = Bit(status, 22);
+                uStatus.tSynk.Text = Bit(status, 0);
+                uStatus.tVenter.Text = Bit(status, 5);
+                uStatus.tFlange.Text = Bit(status, 23);
+                uStatus.tStopFraPlc.Text = Bit(input1, 0);
+                uStatus.tPause.Text = Bit(input1, 1);
+                uStatus.tStrobeIn.Text = Bit(input1, 2);
+                uStatus.tVidere.Text = Bit(input1, 3);
+                uStatus.tInPlace.Text = Bit(input1, 5);
+                uStatus.tInPlace2.Text = Bit(input1, 6);
+                uStatus.tSpejl.Text = Bit(input1, 10);
+                uStatus.tStopFraMC.Text = Bit(input2, 8);
+                uStatus.tKarruselVinkel.Text = (Motion.INSTANCE.SvarInt(51) / 1000.0f).ToString("F1");
+            }
+            double total = DbAccess.INSTANCE.GetDistance(0);
+            double run = 0;
+            foreach (double d in Motion.INSTANCE.distance) run += d;
+            uStatus.tDistance.Text = (run - distanceNulpunkt).ToString("F3") + " m";
+            uStatus.tDistanceTotal.Text = total.ToString("F3") + " m";
+        }
+
+        private void timerStatus_Tick(object sender, EventArgs e)
+        {
+            VisStatus();
+        }
+
+        private void uStatus_DistacanceClickedEvent(object sender, EventArgs e)
+        {
+            distanceNulpunkt = 0;
+            foreach (double d in Motion.INSTANCE.distance) distanceNulpunkt += d;
+        }
+
+        private void buttonSetup_Click(object sender, EventArgs e)
+        {
+            new Indstilling().ShowDialog();
+        }
+
+        private void buttonPrint_Click(object sender, EventArgs e)
+        {
+            new PrintForm().ShowDialog();
+        }
+    }
+}

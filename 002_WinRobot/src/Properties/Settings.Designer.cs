@@ -1,0 +1,20 @@
+namespace WinRobot.Properties
+{
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+    {
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
+        public static Settings Default
+        {
+            get { return defaultInstance; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string DataBackupPath
+        {
+            get { return ((string)(this["DataBackupPath"])); }
+            set { this["DataBackupPath"] = value; }
+        }
+    }
+}

@@ -1,0 +1,175 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using LogViewer;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The Log viewer on CSV files in its format: time;telegram low byte;high byte;command
+    /// number;command name;payload from field 5;reply from field 200.
+    /// </summary>
+    public class LogViewerTests : IDisposable
+    {
+        string mappe = Path.Combine(Path.GetTempPath(), "LogViewerTests" + Guid.NewGuid().ToString("N"));
+
+        public LogViewerTests()
+        {
+            Directory.CreateDirectory(mappe);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(mappe, true);
+        }
+
+        /// <summary>
+        /// One log line; felter holds pairs of field number and value, every other field is 0.
+        /// </summary>
+        public static string Linje(string tid, int telNo, int kommando, string navn, params int[] felter)
+        {
+            string[] f = Enumerable.Repeat("0", 332).ToArray();
+            f[0] = tid;
+            f[1] = (telNo & 255).ToString();
+            f[2] = (telNo >> 8).ToString();
+            f[3] = kommando.ToString();
+            f[4] = navn;
+            for (int i = 0; i < felter.Length; i += 2) f[felter[i]] = felter[i + 1].ToString();
+            return string.Join(";", f);
+        }
+
+        void Skriv(string navn, params string[] linjer)
+        {
+            File.WriteAllLines(Path.Combine(mappe, navn), new[] { "header" }.Concat(linjer));
+        }
+
+        MainFormView Aaben()
+        {
+            LogViewer.Properties.Settings.Default.LastDirectory = mappe;
+            MainFormView form = new MainFormView();
+            form.Show();
+            return form;
+        }
+
+        void Vaelg(MainFormView form, int raekke)
+        {
+            ListView liste = Hjaelp.Felt<ListView>(form, "listView1");
+            liste.SelectedItems.Clear();
+            liste.Items[raekke].Selected = true;
+        }
+
+        static Bitmap Tegn(MainFormView form, string handler)
+        {
+            Bitmap bmp = new Bitmap(900, 600);
+            using (Graphics g = Graphics.FromImage(bmp))
+                Hjaelp.Kald(form, handler, null, new PaintEventArgs(g, new Rectangle(0, 0, 900, 600)));
+            return bmp;
+        }
+
+        [Fact]
+        public void ListsLogFilesNewestFirstWithSize()
+        {
+            Skriv("LogA.csv", Linje("2026-12-01 10:00:00", 1, 206, "Status"));
+            Skriv("LogB.csv", Enumerable.Repeat(Linje("2026-12-01 10:00:00", 1, 206, "Status"), 4).ToArray());
+            File.SetLastWriteTime(Path.Combine(mappe, "LogA.csv"), DateTime.Now.AddHours(-1));
+            File.WriteAllText(Path.Combine(mappe, "Other.csv"), "");
+            File.WriteAllText(Path.Combine(mappe, "LogC.txt"), "");
+            using (MainFormView form = Aaben())
+            {
+                ComboBox combo = Hjaelp.Felt<ComboBox>(form, "comboBoxLogFiles");
+                long kb = new FileInfo(Path.Combine(mappe, "LogB.csv")).Length / 1024;
+                Assert.Equal(new[] { "LogB.csv       (" + kb + " kb)", "LogA.csv       (0 kb)" }, combo.Items.Cast<string>());
+
+                Skriv("LogD.csv", Linje("2026-12-01 10:00:00", 1, 206, "Status"));
+                Hjaelp.Felt<Button>(form, "buttonRead").PerformClick();
+                Assert.Equal("LogD.csv       (0 kb)", combo.Items[0]);
+            }
+        }
+
+        [Fact]
+        public void LoadsTheFileSortedByTimeWithPowerOnGreen()
+        {
+            Skriv("Log1.csv",
+                Linje("2026-12-01 10:00:02", 3, 206, "Status"),
+                Linje("2026-12-01 10:00:00", 1, 202, "Power", 5, 1),
+                Linje("2026-12-01 10:00:01", 2, 202, "Power", 5, 0));
+            using (MainFormView form = Aaben())
+            {
+                Assert.Equal(new[] { 1, 2, 3 }, form.log.Select(r => r.telNo));
+                Assert.Equal("From 10:00:00          To 10:00:02", Hjaelp.Felt<Label>(form, "labelPeriode").Text);
+                ListView liste = Hjaelp.Felt<ListView>(form, "listView1");
+                Assert.Equal(Color.LightGreen, liste.Items[0].BackColor);
+                Assert.NotEqual(Color.LightGreen, liste.Items[1].BackColor);
+                Assert.Equal("0", liste.Items[0].SubItems[0].Text);
+            }
+        }
+
+        [Fact]
+        public void ShowsTheTransmitSideDecodedAndAnUnknownCommandAsUnknown()
+        {
+            Skriv("Log1.csv",
+                Linje("2026-12-01 10:00:00", 1, 206, "Status"),
+                Linje("2026-12-01 10:00:01", 2, 303, "Motor", 5, 16, 6, 39, 29, 232, 30, 3),
+                Linje("2026-12-01 10:00:05", 3, 999, "Noget"));
+            using (MainFormView form = Aaben())
+            {
+                Vaelg(form, 1);
+                Tegn(form, "pictureBoxTx_Paint");
+                Assert.Equal(10000, Hjaelp.Kald(form, "GetInt", 5));
+                Assert.Equal(100.0f, Hjaelp.Kald(form, "GetFloat", 29, 10.0f));
+                Assert.Equal(6, Hjaelp.Felt<int>(form, "paintY"));
+
+                Vaelg(form, 2);
+                Bitmap ukendt = Tegn(form, "pictureBoxTx_Paint");
+                Assert.Equal(0, Hjaelp.Felt<int>(form, "paintX") + Hjaelp.Felt<int>(form, "paintY"));
+                Assert.True(Enumerable.Range(10, 200).Any(x => ukendt.GetPixel(x, 25).ToArgb() == Color.Black.ToArgb()));
+            }
+        }
+
+        [Fact]
+        public void ShowsTheReplyDecoded()
+        {
+            Skriv("Log1.csv",
+                Linje("2026-12-01 10:00:00", 1, 206, "Status", 203, 16, 204, 39, 259, 1, 261, 64, 305, 2));
+            using (MainFormView form = Aaben())
+            {
+                Vaelg(form, 0);
+                Tegn(form, "pictureBoxRx_Paint");
+                Assert.Equal(1000.0f, Hjaelp.Kald(form, "GetFloatRx", 3, 10.0f));
+                Assert.Equal(1 | (64 << 16), Hjaelp.Kald(form, "GetInt32Rx", 59));
+                Assert.Equal(2, Hjaelp.Kald(form, "GetWordRx", 105));
+                Assert.Equal(2, Hjaelp.Felt<int>(form, "paintX"));
+            }
+        }
+
+        [Fact]
+        public void BrowsesToAnotherFolderAndRemembersIt()
+        {
+            string anden = Path.Combine(mappe, "anden");
+            Directory.CreateDirectory(anden);
+            File.WriteAllLines(Path.Combine(anden, "LogX.csv"), new[] { "header", Linje("2026-12-01 10:00:00", 1, 206, "Status") });
+            using (MainFormView form = Aaben())
+            {
+                FolderBrowserDialog dialog = Hjaelp.Felt<FolderBrowserDialog>(form, "folderBrowserDialog1");
+                Timer timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    Form aaben = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != form);
+                    if (aaben == null) return;
+                    timer.Stop();
+                    dialog.SelectedPath = anden;
+                    ((Button)aaben.AcceptButton).PerformClick();
+                };
+                timer.Start();
+                Hjaelp.Felt<Button>(form, "buttonBrowseDir").PerformClick();
+                Assert.Equal("LogX.csv       (0 kb)", Hjaelp.Felt<ComboBox>(form, "comboBoxLogFiles").Items[0]);
+            }
+            LogViewer.Properties.Settings.Default.Reload();
+            Assert.Equal(anden, LogViewer.Properties.Settings.Default.LastDirectory);
+        }
+    }
+}
