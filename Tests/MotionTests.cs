@@ -25,7 +25,8 @@ namespace Tests
 
         static int Antal(string kommando)
         {
-            return Hjaelp.Felt<System.Collections.Generic.List<string>>(Motion.INSTANCE, "log").Count(l => l.Split(';')[3] == kommando);
+            System.Collections.Generic.List<string> log = Hjaelp.Felt<System.Collections.Generic.List<string>>(Motion.INSTANCE, "log");
+            lock (log) return log.Count(l => l.Split(';')[3] == kommando);
         }
 
         /// <summary>
