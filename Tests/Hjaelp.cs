@@ -28,6 +28,16 @@ namespace Tests
         }
 
         /// <summary>
+        /// Selects one row of the Log viewer's list, as a click does.
+        /// </summary>
+        public static void Vaelg(LogViewer.MainFormView form, int raekke)
+        {
+            ListView liste = Felt<ListView>(form, "listView1");
+            liste.SelectedItems.Clear();
+            liste.Items[raekke].Selected = true;
+        }
+
+        /// <summary>
         /// Lets the forms work until the condition holds or the seconds have passed.
         /// </summary>
         public static bool Vent(Func<bool> betingelse, double sekunder = 10)

@@ -55,13 +55,6 @@ namespace Tests
             return form;
         }
 
-        void Vaelg(MainFormView form, int raekke)
-        {
-            ListView liste = Hjaelp.Felt<ListView>(form, "listView1");
-            liste.SelectedItems.Clear();
-            liste.Items[raekke].Selected = true;
-        }
-
         static Bitmap Tegn(MainFormView form, string handler)
         {
             Bitmap bmp = new Bitmap(900, 600);
@@ -117,13 +110,13 @@ namespace Tests
                 Linje("2026-12-01 10:00:05", 3, 999, "Noget"));
             using (MainFormView form = Aaben())
             {
-                Vaelg(form, 1);
+                Hjaelp.Vaelg(form, 1);
                 Tegn(form, "pictureBoxTx_Paint");
                 Assert.Equal(10000, Hjaelp.Kald(form, "GetInt", 5));
                 Assert.Equal(100.0f, Hjaelp.Kald(form, "GetFloat", 29, 10.0f));
                 Assert.Equal(6, Hjaelp.Felt<int>(form, "paintY"));
 
-                Vaelg(form, 2);
+                Hjaelp.Vaelg(form, 2);
                 Bitmap ukendt = Tegn(form, "pictureBoxTx_Paint");
                 Assert.Equal(0, Hjaelp.Felt<int>(form, "paintX") + Hjaelp.Felt<int>(form, "paintY"));
                 Assert.True(Enumerable.Range(10, 200).Any(x => ukendt.GetPixel(x, 25).ToArgb() == Color.Black.ToArgb()));
@@ -137,7 +130,7 @@ namespace Tests
                 Linje("2026-12-01 10:00:00", 1, 206, "Status", 203, 16, 204, 39, 259, 1, 261, 64, 305, 2));
             using (MainFormView form = Aaben())
             {
-                Vaelg(form, 0);
+                Hjaelp.Vaelg(form, 0);
                 Tegn(form, "pictureBoxRx_Paint");
                 Assert.Equal(1000.0f, Hjaelp.Kald(form, "GetFloatRx", 3, 10.0f));
                 Assert.Equal(1 | (64 << 16), Hjaelp.Kald(form, "GetInt32Rx", 59));

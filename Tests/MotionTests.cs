@@ -43,10 +43,7 @@ namespace Tests
 
         static void Vaelg(MainFormView form, string kommando, int nr = 0)
         {
-            LogRecord r = form.log.Where(l => l.commandoNo == kommando).ElementAt(nr);
-            ListView liste = Hjaelp.Felt<ListView>(form, "listView1");
-            liste.SelectedItems.Clear();
-            liste.Items[form.log.IndexOf(r)].Selected = true;
+            Hjaelp.Vaelg(form, form.log.IndexOf(form.log.Where(l => l.commandoNo == kommando).ElementAt(nr)));
         }
 
         [Fact]
@@ -110,6 +107,13 @@ namespace Tests
                     Assert.Equal("True", form.uStatus.tStopFraMC.Text);
                     Assert.Equal("False", form.uStatus.tStopFraPlc.Text);
                     Assert.Equal("True", form.uStatus.tIposition.Text);
+
+                    Motion.INSTANCE.distance[0] += 1.5;
+                    form.VisStatus();
+                    Assert.NotEqual("0.000 m", form.uStatus.tDistance.Text);
+                    Hjaelp.Kald(form.uStatus, "tDistance_MouseDoubleClick", null, null);
+                    form.VisStatus();
+                    Assert.Equal("0.000 m", form.uStatus.tDistance.Text);
                 }
                 finally
                 {
