@@ -54,6 +54,8 @@ namespace WinRobot
             // 
             // MainForm
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(865, 282);
             this.Controls.Add(this.uStatus);
             this.Controls.Add(this.buttonSetup);
