@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace WinRobot
@@ -48,11 +49,8 @@ namespace WinRobot
                 uStatus.tStopFraMC.Text = Bit(input2, 8);
                 uStatus.tKarruselVinkel.Text = (Motion.INSTANCE.SvarInt(51) / 1000.0f).ToString("F1");
             }
-            double total = DbAccess.INSTANCE.GetDistance(0);
-            double run = 0;
-            foreach (double d in Motion.INSTANCE.distance) run += d;
-            uStatus.tDistance.Text = (run - distanceNulpunkt).ToString("F3") + " m";
-            uStatus.tDistanceTotal.Text = total.ToString("F3") + " m";
+            uStatus.tDistance.Text = (Motion.INSTANCE.distance.Sum() - distanceNulpunkt).ToString("F3") + " m";
+            uStatus.tDistanceTotal.Text = DbAccess.INSTANCE.GetDistance(0).ToString("F3") + " m";
         }
 
         private void timerStatus_Tick(object sender, EventArgs e)
@@ -62,8 +60,7 @@ namespace WinRobot
 
         private void uStatus_DistacanceClickedEvent(object sender, EventArgs e)
         {
-            distanceNulpunkt = 0;
-            foreach (double d in Motion.INSTANCE.distance) distanceNulpunkt += d;
+            distanceNulpunkt = Motion.INSTANCE.distance.Sum();
         }
 
         private void buttonSetup_Click(object sender, EventArgs e)
