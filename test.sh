@@ -3,9 +3,10 @@
 set -uo pipefail
 cd "$(dirname "$0")"
 dotnet build Robot.sln || exit 1
-if ! lpstat -r >/dev/null 2>&1; then
+cups_koerer() { LC_ALL=C lpstat -r 2>/dev/null | grep -q 'scheduler is running'; }
+if ! cups_koerer; then
     /usr/sbin/cupsd
-    for i in $(seq 50); do lpstat -r >/dev/null 2>&1 && break; sleep 0.2; done
+    for i in $(seq 50); do cups_koerer && break; sleep 0.2; done
 fi
 if ! lpstat -p PDF >/dev/null 2>&1; then
     lpadmin -p PDF -E -v cups-pdf:/ -m lsb/usr/cups-pdf/CUPS-PDF_opt.ppd 2>/dev/null && lpadmin -d PDF
