@@ -23,6 +23,7 @@ namespace MotionController
         int[] position = new int[6], maal = new int[6], laengde = new int[6];
         byte[] step = new byte[6];
         bool[] koerer = new bool[6];
+        bool indexKoerer;
         int encoder, encoderMaal, synk, opmaalAkse, naaedeEnder;
         int forrigeKoer, forrigeIndex;
         DateTime sidst = DateTime.Now;
@@ -127,6 +128,7 @@ namespace MotionController
             if ((index & bit) != 0 && (forrigeIndex & bit) == 0)
             {
                 synk &= ~bit;
+                indexKoerer = true;
                 encoderMaal = (Word(tx, 97) & bit) != 0
                     ? (encoder / IndexAfstand + 1) * IndexAfstand
                     : (int)(Math.Ceiling(encoder / (double)IndexAfstand) - 1) * IndexAfstand;
@@ -137,7 +139,8 @@ namespace MotionController
 
         /// <summary>
         /// Moves the axes and the encoder towards their targets for the time since the last
-        /// telegram, and reports the measuring step when one arrives.
+        /// telegram. The measuring step of an arrival is reported from the next reply on, so the
+        /// end position has already been reported when the step shows.
         /// </summary>
         void Bevaeg()
         {
@@ -146,22 +149,23 @@ namespace MotionController
             sidst = nu;
             for (int i = 0; i < 6; i++)
             {
-                position[i] = Naerm(position[i], maal[i], (int)(AkseHastighed * sek));
                 if (koerer[i] && position[i] == maal[i])
                 {
                     koerer[i] = false;
                     if (opmaalAkse == i + 1) step[i] = (byte)(naaedeEnder++ == 0 ? 25 : 35);
                 }
+                position[i] = Naerm(position[i], maal[i], (int)(AkseHastighed * sek));
             }
-            if (encoder != encoderMaal)
+            if (indexKoerer && encoder == encoderMaal)
             {
-                encoder = Naerm(encoder, encoderMaal, (int)(EncoderHastighed * sek));
-                if (encoder == encoderMaal && opmaalAkse > 0)
+                indexKoerer = false;
+                if (opmaalAkse > 0)
                 {
                     synk |= 1 << (opmaalAkse - 1);
                     step[opmaalAkse - 1] = 40;
                 }
             }
+            encoder = Naerm(encoder, encoderMaal, (int)(EncoderHastighed * sek));
         }
 
         static int Naerm(int fra, int til, int skridt)
