@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Threading;
 
@@ -109,9 +110,8 @@ namespace WinRobot
             Opdater(rx);
             if (!status || cRobot.Instance.logStatus)
             {
-                string linje = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + ";" + tx[0] + ";" + tx[1] + ";" + (tx[2] + (tx[3] << 8)) + ";" + navn;
-                for (int i = 4; i < TxLaengde; i++) linje += ";" + tx[i];
-                for (int i = 0; i < RxLaengde; i++) linje += ";" + rx[i];
+                string linje = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + ";" + tx[0] + ";" + tx[1] + ";" + (tx[2] + (tx[3] << 8)) + ";" + navn
+                    + ";" + string.Join(";", tx.Skip(4).Concat(rx));
                 lock (log) log.Add(linje);
             }
         }
