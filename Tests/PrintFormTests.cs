@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Windows.Forms;
@@ -63,6 +64,20 @@ namespace Tests
             return preview.GetPreviewPageInfo().Length;
         }
 
+        /// <summary>
+        /// The jobs that CUPS holds or has printed, of every printer.
+        /// </summary>
+        static int Udskriftsjob()
+        {
+            ProcessStartInfo start = new ProcessStartInfo("lpstat", "-W all -o") { RedirectStandardOutput = true, UseShellExecute = false };
+            using (Process lpstat = Process.Start(start))
+            {
+                string ud = lpstat.StandardOutput.ReadToEnd();
+                lpstat.WaitForExit();
+                return ud.Split('\n').Count(l => l.Trim() != "");
+            }
+        }
+
         [Fact]
         public void PrintsTheChosenProgramsOneAPage()
         {
@@ -79,12 +94,11 @@ namespace Tests
                 Assert.Equal(3, Sider(form));
                 Assert.Equal(3, Hjaelp.Felt<PrintPreviewControl>(form, "printPreviewControl").Columns);
 
-                int udskrevet = 0;
-                PrintDocument doc = Hjaelp.Felt<PrintDocument>(form, "printDocument");
-                doc.PrintController = new StandardPrintController();
-                doc.PrintPage += (s, e) => udskrevet++;
+                int udskrevet = 0, jobsFoer = Udskriftsjob();
+                Hjaelp.Felt<PrintDocument>(form, "printDocument").PrintPage += (s, e) => udskrevet++;
                 Hjaelp.Felt<Button>(form, "buttonPrint").PerformClick();
                 Assert.Equal(3, udskrevet);
+                Assert.True(Hjaelp.Vent(() => Udskriftsjob() > jobsFoer));
             }
         }
 

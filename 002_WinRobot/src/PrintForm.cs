@@ -467,6 +467,8 @@ namespace WinRobot
         private void buttonPrint_Click(object sender, EventArgs e)
         {
             printIndex = 0;
+            // Mono's preview leaves its own controller on the document, so the pages would go to the preview.
+            printDocument.PrintController = new StandardPrintController();
             printDocument.Print();
         }
 
