@@ -50,6 +50,7 @@ namespace Tests
         public void MeasuresAnAxisFromTheSettings()
         {
             int motorFoer = Antal("303");
+            System.Collections.Generic.List<float> indexer = new System.Collections.Generic.List<float>();
             Indstilling indstilling = new Indstilling();
             indstilling.Show();
             Timer robot = new Timer { Interval = 100 };
@@ -65,8 +66,13 @@ namespace Tests
                 else if (setup != null)
                 {
                     enumSetupState2 state = Hjaelp.Felt<enumSetupState2>(setup, "state");
+                    // The first index found is passed over with F3, the next one taken with F2.
+                    float index = Hjaelp.Felt<float>(setup, "pulseIndex");
+                    if (state == enumSetupState2.OenskDenne && indexer.Count < 2 && !indexer.Contains(index)) indexer.Add(index);
                     if (state == enumSetupState2.Finish)
                         setup.BeginInvoke((Action)(() => Hjaelp.Felt<Button>(setup, "buttonOK").PerformClick()));
+                    else if (state == enumSetupState2.OenskDenne && indexer.Count == 1)
+                        setup.BeginInvoke((Action)(() => Hjaelp.Kald(setup, "AxisSetup2_KeyDown", setup, new KeyEventArgs(Keys.F3))));
                     else if (new[] { enumSetupState2.VenterPaaEnterTrin1, enumSetupState2.AfmaerkTrin1, enumSetupState2.AfmaerkTrin2,
                                      enumSetupState2.OenskDenne, enumSetupState2.FlytFoeler }.Contains(state))
                         setup.BeginInvoke((Action)(() => Hjaelp.Kald(setup, "AxisSetup2_KeyDown", setup, new KeyEventArgs(Keys.F2))));
@@ -75,6 +81,8 @@ namespace Tests
             robot.Start();
             Hjaelp.Felt<Button>(indstilling, "buttonMeasure2").PerformClick();
             robot.Dispose();
+
+            Assert.Equal(indexer[0] + 4096, indexer[1]);
 
             Assert.Equal(1000, Hjaelp.Felt<NumericUpDown>(indstilling, "numMotorPulse2").Value);
             Assert.Equal(250, Hjaelp.Felt<NumericUpDown>(indstilling, "numMotorGear2").Value);

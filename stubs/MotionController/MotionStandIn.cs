@@ -128,6 +128,7 @@ namespace MotionController
             if ((index & bit) != 0 && (forrigeIndex & bit) == 0)
             {
                 synk &= ~bit;
+                step[opmaalAkse - 1] = 35;
                 indexKoerer = true;
                 encoderMaal = (Word(tx, 97) & bit) != 0
                     ? (encoder / IndexAfstand + 1) * IndexAfstand
