@@ -63,6 +63,17 @@ namespace Tests
             return bmp;
         }
 
+        /// <summary>
+        /// Whether two drawings agree in the 210 by 15 pixels from (x, y), one row of a column.
+        /// </summary>
+        static bool SammeRaekke(Bitmap a, Bitmap b, int x, int y)
+        {
+            for (int i = x; i < x + 210; i++)
+                for (int j = y; j < y + 15; j++)
+                    if (a.GetPixel(i, j) != b.GetPixel(i, j)) return false;
+            return true;
+        }
+
         [Fact]
         public void ListsLogFilesNewestFirstWithSize()
         {
@@ -107,7 +118,9 @@ namespace Tests
             Skriv("Log1.csv",
                 Linje("2026-12-01 10:00:00", 1, 206, "Status"),
                 Linje("2026-12-01 10:00:01", 2, 303, "Motor", 5, 16, 6, 39, 29, 232, 30, 3),
-                Linje("2026-12-01 10:00:05", 3, 999, "Noget"));
+                Linje("2026-12-01 10:00:05", 3, 999, "Noget"),
+                Linje("2026-12-01 10:00:06", 4, 301, "Setup", 101, 1, 102, 1, 103, 5),
+                Linje("2026-12-01 10:00:07", 5, 301, "Setup", 101, 1, 103, 5));
             using (MainFormView form = Aaben())
             {
                 Hjaelp.Vaelg(form, 1);
@@ -120,6 +133,14 @@ namespace Tests
                 Bitmap ukendt = Tegn(form, "pictureBoxTx_Paint");
                 Assert.Equal(0, Hjaelp.Felt<int>(form, "paintX") + Hjaelp.Felt<int>(form, "paintY"));
                 Assert.True(Enumerable.Range(10, 200).Any(x => ukendt.GetPixel(x, 25).ToArgb() == Color.Black.ToArgb()));
+
+                // Second column of 301: Karruselretning (row 6) differs, Position limit (row 7) not.
+                Hjaelp.Vaelg(form, 3);
+                Bitmap a = Tegn(form, "pictureBoxTx_Paint");
+                Hjaelp.Vaelg(form, 4);
+                Bitmap b = Tegn(form, "pictureBoxTx_Paint");
+                Assert.False(SammeRaekke(a, b, 300, 60 + 6 * 15));
+                Assert.True(SammeRaekke(a, b, 300, 60 + 7 * 15));
             }
         }
 
@@ -127,7 +148,10 @@ namespace Tests
         public void ShowsTheReplyDecoded()
         {
             Skriv("Log1.csv",
-                Linje("2026-12-01 10:00:00", 1, 206, "Status", 203, 16, 204, 39, 259, 1, 261, 64, 305, 2));
+                Linje("2026-12-01 10:00:00", 1, 206, "Status", 203, 16, 204, 39, 259, 1, 261, 64, 305, 2),
+                Linje("2026-12-01 10:00:01", 2, 206, "Status", 263, 7, 265, 9, 267, 5, 305, 2, 307, 1, 309, 3),
+                Linje("2026-12-01 10:00:02", 3, 206, "Status", 263, 7, 305, 2),
+                Linje("2026-12-01 10:00:03", 4, 206, "Status", 265, 9, 307, 1));
             using (MainFormView form = Aaben())
             {
                 Hjaelp.Vaelg(form, 0);
@@ -136,6 +160,41 @@ namespace Tests
                 Assert.Equal(1 | (64 << 16), Hjaelp.Kald(form, "GetInt32Rx", 59));
                 Assert.Equal(2, Hjaelp.Kald(form, "GetWordRx", 105));
                 Assert.Equal(2, Hjaelp.Felt<int>(form, "paintX"));
+
+                // Rows 9, 10, 18 and 19 are the words Afviklingslinje (63), Set afviklingslinje
+                // (65), PLCinput 1 (105) and PLCinput 2 (107). Record 1 sets each and the bytes
+                // after it; records 2 and 3 each set half of them.
+                Bitmap[] tegnet = new Bitmap[3];
+                for (int i = 0; i < 3; i++)
+                {
+                    Hjaelp.Vaelg(form, i + 1);
+                    tegnet[i] = Tegn(form, "pictureBoxRx_Paint");
+                }
+                Assert.False(SammeRaekke(tegnet[0], tegnet[1], 0, 50 + 10 * 15));
+                Assert.True(SammeRaekke(tegnet[0], tegnet[1], 0, 50 + 9 * 15));
+                Assert.True(SammeRaekke(tegnet[0], tegnet[1], 0, 50 + 18 * 15));
+                Assert.True(SammeRaekke(tegnet[0], tegnet[2], 0, 50 + 10 * 15));
+                Assert.True(SammeRaekke(tegnet[0], tegnet[2], 0, 50 + 19 * 15));
+            }
+        }
+
+        [Fact]
+        public void ChoosingAShorterLogAfterALateRecordLeavesNoRecordChosen()
+        {
+            Skriv("Log1.csv",
+                Linje("2026-12-01 10:00:00", 1, 206, "Status"),
+                Linje("2026-12-01 10:00:01", 2, 206, "Status"),
+                Linje("2026-12-01 10:00:02", 3, 999, "Noget"));
+            Skriv("Log2.csv", Linje("2026-12-01 09:00:00", 9, 206, "Status"));
+            File.SetLastWriteTime(Path.Combine(mappe, "Log2.csv"), DateTime.Now.AddHours(-1));
+            using (MainFormView form = Aaben())
+            {
+                Hjaelp.Vaelg(form, 2);
+                Hjaelp.Felt<ComboBox>(form, "comboBoxLogFiles").SelectedIndex = 1;
+                Bitmap tx = Tegn(form, "pictureBoxTx_Paint");
+                Assert.False(Enumerable.Range(10, 200).Any(x => tx.GetPixel(x, 25).ToArgb() == Color.Black.ToArgb()));
+                Tegn(form, "pictureBoxRx_Paint");
+                Assert.Equal(0, Hjaelp.Felt<int>(form, "paintY"));
             }
         }
 

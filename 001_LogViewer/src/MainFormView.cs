@@ -101,6 +101,7 @@ namespace LogViewer
             g.DrawString(txt, f, Brushes.Black, paintX * space + ptxt, f0y + paintY * 15, sfLeftBottom);
             g.DrawString(GetFloat(no, divisor).ToString("F1"), f, Brushes.Black, paintX * space + pval, f0y + paintY * 15, sfRightBottom);
             paintY++;
+            f.Dispose();
         }
 
         private void DrawFloat(Graphics g, string txt, int no, float divisor, int decimaler, string suffix)
@@ -129,6 +130,7 @@ namespace LogViewer
             }
             g.DrawString(suffix, f, Brushes.Black, paintX * space + psuf, f0y + paintY * 15, sfLeftBottom);
             paintY++;
+            f.Dispose();
         }
 
         private void DrawByte(Graphics g, string txt, int no)
@@ -137,6 +139,7 @@ namespace LogViewer
             g.DrawString(txt, f, Brushes.Black, paintX * space + ptxt, f0y + paintY * 15, sfLeftBottom);
             g.DrawString(selectedRecord.data[no].ToString(), f, Brushes.Black, paintX * space + pval, f0y + paintY * 15, sfRightBottom);
             paintY++;
+            f.Dispose();
         }
 
         private void DrawInt(Graphics g, string txt, int no, string suffix)
@@ -146,6 +149,7 @@ namespace LogViewer
             g.DrawString(GetInt(no).ToString(), f, Brushes.Black, paintX * space + pval, f0y + paintY * 15, sfRightBottom);
             g.DrawString(suffix, f, Brushes.Black, paintX * space + psuf, f0y + paintY * 15, sfLeftBottom);
             paintY++;
+            f.Dispose();
         }
 
         private void DrawWord(Graphics g, string txt, int no)
@@ -154,6 +158,7 @@ namespace LogViewer
             g.DrawString(txt, f, Brushes.Black, paintX * space + ptxt, f0y + paintY * 15, sfLeftBottom);
             g.DrawString(GetWord(no).ToString(), f, Brushes.Black, paintX * space + pval, f0y + paintY * 15, sfRightBottom);
             paintY++;
+            f.Dispose();
         }
 
         private void DrawWord(Graphics g, string txt, int no, string suffix)
@@ -163,6 +168,7 @@ namespace LogViewer
             g.DrawString(GetWord(no).ToString(), f, Brushes.Black, paintX * space + pval, f0y + paintY * 15, sfRightBottom);
             g.DrawString(suffix, f, Brushes.Black, paintX * space + psuf, f0y + paintY * 15, sfLeftBottom);
             paintY++;
+            f.Dispose();
         }
 
         private void DrawBool(Graphics g, string txt, int no)
@@ -172,6 +178,7 @@ namespace LogViewer
             // Any nonzero field value counts as True.
             g.DrawString((int.Parse(selectedRecord.data[no]) != 0 ? "True" : "False"), f, Brushes.Black, paintX * space + pval, f0y + paintY * 15, sfRightBottom);
             paintY++;
+            f.Dispose();
         }
 
         /// <summary>
@@ -190,6 +197,7 @@ namespace LogViewer
                 paintY++;
                 j <<= 1;
             }
+            f.Dispose();
         }
         #endregion
         #region PictureBoxTx
@@ -410,7 +418,7 @@ namespace LogViewer
             }
             // Every command case either draws a row or advances paintY. So paintX and paintY both
             // still being zero means the command number matched no case. The flag keeps this text
-            // off the panel until the first selection.
+            // off the panel until a record of the loaded log is selected.
             if (paintX + paintY == 0 && !intetValgtEndnu)
             {
                 g.DrawString("Ukendt kommando", new Font("Arial", 24), Brushes.Black, 10, 10, sfLeftTop);
@@ -577,8 +585,8 @@ namespace LogViewer
                 DrawFloatRx(g, "Karrusel vinkel",51, 1000);
                 DrawFloatRx(g, "Afviklingstid",55, 1000);
                 DrawBinaryRx(g, "Status",59);
-                DrawIntegerRx(g, "Afviklingslinje",63);
-                DrawIntegerRx(g, "Set afviklingslinje",65);
+                DrawWordRx(g, "Afviklingslinje",63);
+                DrawWordRx(g, "Set afviklingslinje",65);
                 DrawWordRx(g, "MCerror 1",67);
                 DrawWordRx(g, "MCerror 2",69);
                 DrawWordRx(g, "MCerror 3",71);
@@ -586,8 +594,8 @@ namespace LogViewer
                 DrawIntegerRx(g, "Akse error 2",83);
                 DrawIntegerRx(g, "Akse error 3",87);
                 DrawWordRx(g, "PLC program nummer",103);
-                DrawIntegerRx(g, "PLCinput 1",105);
-                DrawIntegerRx(g, "PLCinput 2",107);
+                DrawWordRx(g, "PLCinput 1",105);
+                DrawWordRx(g, "PLCinput 2",107);
                 DrawFloatRx(g, "Last vinkel", 109,1000);
                 DrawByteRx(g, "Step 1",113);
                 DrawByteRx(g, "Step 2",114);
@@ -768,6 +776,9 @@ namespace LogViewer
         {
             log.Clear();
             listView1.Items.Clear();
+            selectedRecord = null;
+            selectedIndex = -1;
+            intetValgtEndnu = true;
             string allLog = "";
             // The item text is the file name followed by the size in kb, as written by
             // FillComboBox. The name is recovered by cutting just after the first ".csv" in that
