@@ -69,6 +69,16 @@ namespace Tests
                     Assert.Equal("Axes", C<TabPage>(form, "tabPageAkser").Text);
                     form.Close();
                 }
+
+                // A stored language with no item in the list is reported, the rest is still shown,
+                // and OK keeps the stored language.
+                cRobot.Instance.language = "xx";
+                form = new Indstilling();
+                Assert.Single(Dialoger.Luk(form.Show));
+                Assert.Equal(-1, C<ComboBox>(form, "cbLanguage").SelectedIndex);
+                Assert.Equal("localhost", C<TextBox>(form, "textBoxIPaddress").Text);
+                C<Button>(form, "buttonOK").PerformClick();
+                Assert.Contains("Language=xx", File.ReadAllLines(setup));
             }
             finally
             {

@@ -51,14 +51,26 @@ namespace Tests
         {
             int motorFoer = Antal("303");
             System.Collections.Generic.List<float> indexer = new System.Collections.Generic.List<float>();
+            int beskeder = 0;
             Indstilling indstilling = new Indstilling();
             indstilling.Show();
+            // The wizard leaves the sync indicator to the UI thread.
+            Control.CheckForIllegalCrossThreadCalls = true;
+            DateTime frist = DateTime.Now.AddSeconds(60);
             Timer robot = new Timer { Interval = 100 };
             robot.Tick += (s, e) =>
             {
                 AxisAfstand afstand = Application.OpenForms.OfType<AxisAfstand>().FirstOrDefault();
                 AxisSetup2 setup = Application.OpenForms.OfType<AxisSetup2>().FirstOrDefault();
-                if (afstand != null)
+                Form besked = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f != afstand && f != setup);
+                if (besked != null)
+                {
+                    beskeder++;
+                    besked.Close();
+                }
+                else if (setup != null && DateTime.Now > frist)
+                    setup.BeginInvoke((Action)(() => Hjaelp.Felt<Button>(setup, "buttonAnnuller").PerformClick()));
+                else if (afstand != null)
                 {
                     afstand.numAfstand.Value = 250;
                     afstand.BeginInvoke((Action)(() => ((Button)afstand.AcceptButton).PerformClick()));
@@ -79,18 +91,35 @@ namespace Tests
                 }
             };
             robot.Start();
-            Hjaelp.Felt<Button>(indstilling, "buttonMeasure2").PerformClick();
-            robot.Dispose();
+            try
+            {
+                Hjaelp.Felt<Button>(indstilling, "buttonMeasure2").PerformClick();
 
-            Assert.Equal(indexer[0] + 4096, indexer[1]);
+                Assert.Equal(indexer[0] + 4096, indexer[1]);
 
-            Assert.Equal(1000, Hjaelp.Felt<NumericUpDown>(indstilling, "numMotorPulse2").Value);
-            Assert.Equal(250, Hjaelp.Felt<NumericUpDown>(indstilling, "numMotorGear2").Value);
-            Assert.Equal(1000, cRobot.Instance.akseSetup[1].motorPulse);
-            Assert.Equal(0u, cRobot.Instance.akseOpmaalMode);
-            Assert.True(Hjaelp.Vent(() => Antal("303") > motorFoer));
-            indstilling.Close();
-            fx.Genstart(Path.Combine(fx.mappe, "Setup.ini"));
+                Assert.Equal(1000, Hjaelp.Felt<NumericUpDown>(indstilling, "numMotorPulse2").Value);
+                Assert.Equal(250, Hjaelp.Felt<NumericUpDown>(indstilling, "numMotorGear2").Value);
+                Assert.Equal(1000, cRobot.Instance.akseSetup[1].motorPulse);
+                Assert.Equal(0u, cRobot.Instance.akseOpmaalMode);
+                Assert.True(Hjaelp.Vent(() => Antal("303") > motorFoer));
+                Assert.Equal(0, beskeder);
+
+                // An axis of length 0 has both ends at one position: the travel of 0 is reported,
+                // and the fallback of 1000 is stored and shown.
+                cRobot.Instance.akseSetup[1].length = 0;
+                frist = DateTime.Now.AddSeconds(60);
+                Hjaelp.Felt<Button>(indstilling, "buttonMeasure2").PerformClick();
+                Assert.Equal(1, beskeder);
+                Assert.Equal(1000, cRobot.Instance.akseSetup[1].motorPulse);
+                Assert.Equal(1000, Hjaelp.Felt<NumericUpDown>(indstilling, "numMotorPulse2").Value);
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = false;
+                robot.Dispose();
+                indstilling.Close();
+                fx.Genstart(Path.Combine(fx.mappe, "Setup.ini"));
+            }
         }
 
         [Fact]

@@ -140,6 +140,10 @@ namespace WinRobot
             g.DrawString(s, font, use, x, xadv);
             xadv += itemHeight;
             g.DrawLine(Pens.Gray, x, xadv, pictureBox.Width - x, xadv);
+            font.Dispose();
+            b.Dispose();
+            ba.Dispose();
+            bg.Dispose();
         }
 
         private void AxisSetup2_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -181,18 +185,17 @@ namespace WinRobot
                     // pulseTrin1 = 12000 and pulseTrin2 = -500 give 12500.
                     this.afstandPulse = Math.Abs(pulseTrin1 - pulseTrin2);
 
-                    // The cast truncates, so 12500.7 is stored as 12500. This value is stored and
-                    // sent before the fallback check below, and that check only changes
-                    // afstandPulse.
-                    cRobot.Instance.akseSetup[akseNo - 1].motorPulse = (int)afstandPulse;
-                    cRobot.Instance.akseSetup[akseNo-1].motorAfstand = afstandMm;
-                    lock (Motion.MotionValueLock) { Motion.INSTANCE.EtcSendCommando(new PrgMotor()); }
-
                     if(afstandPulse <= 0)
                     {
                         MessageBox.Show("Error in pulse measuring ... setting to 1000");
                         afstandPulse = 1000;
                     }
+
+                    // The cast truncates, so 12500.7 is stored as 12500. A travel of 0 is stored
+                    // and sent as the fallback 1000 set above.
+                    cRobot.Instance.akseSetup[akseNo - 1].motorPulse = (int)afstandPulse;
+                    cRobot.Instance.akseSetup[akseNo-1].motorAfstand = afstandMm;
+                    lock (Motion.MotionValueLock) { Motion.INSTANCE.EtcSendCommando(new PrgMotor()); }
 
                     // The worker records valueStartIndex in PreInitIndex before the index run
                     // starts, so the sync offset has a fixed starting point.
@@ -249,32 +252,33 @@ namespace WinRobot
                     return;
                 }
                 float pos = 0;
+                object synkFarve = null;
                 // If akseNo is outside 1..6, pos stays 0 and the sync indicator is not updated.
                 switch (akseNo)
                 {
                     case 1:
                         pos = Motion.INSTANCE.Position1;
-                        picSynk.BackColor = Motion.INSTANCE.GetSynkSensor(1) ? Color.LightGreen : Color.FromKnownColor(KnownColor.Control);
+                        synkFarve = Motion.INSTANCE.GetSynkSensor(1) ? Color.LightGreen : Color.FromKnownColor(KnownColor.Control);
                         break;
                     case 2:
                         pos = Motion.INSTANCE.Position2;
-                        picSynk.BackColor = Motion.INSTANCE.GetSynkSensor(2) ? Color.LightGreen : Color.FromKnownColor(KnownColor.Control);
+                        synkFarve = Motion.INSTANCE.GetSynkSensor(2) ? Color.LightGreen : Color.FromKnownColor(KnownColor.Control);
                         break;
                     case 3:
                         pos = Motion.INSTANCE.Position3;
-                        picSynk.BackColor = Motion.INSTANCE.GetSynkSensor(3) ? Color.LightGreen : Color.FromKnownColor(KnownColor.Control);
+                        synkFarve = Motion.INSTANCE.GetSynkSensor(3) ? Color.LightGreen : Color.FromKnownColor(KnownColor.Control);
                         break;
                     case 4:
                         pos = Motion.INSTANCE.Position4;
-                        picSynk.BackColor = Motion.INSTANCE.GetSynkSensor(4) ? Color.LightGreen : Color.FromKnownColor(KnownColor.Control);
+                        synkFarve = Motion.INSTANCE.GetSynkSensor(4) ? Color.LightGreen : Color.FromKnownColor(KnownColor.Control);
                         break;
                     case 5:
                         pos = Motion.INSTANCE.Position5;
-                        picSynk.BackColor = Motion.INSTANCE.GetSynkSensor(5) ? Color.LightGreen : Color.FromKnownColor(KnownColor.Control);
+                        synkFarve = Motion.INSTANCE.GetSynkSensor(5) ? Color.LightGreen : Color.FromKnownColor(KnownColor.Control);
                         break;
                     case 6:
                         pos = Motion.INSTANCE.Position6;
-                        picSynk.BackColor = Motion.INSTANCE.GetSynkSensor(6) ? Color.LightGreen : Color.FromKnownColor(KnownColor.Control);
+                        synkFarve = Motion.INSTANCE.GetSynkSensor(6) ? Color.LightGreen : Color.FromKnownColor(KnownColor.Control);
                         break;
                 }
 
@@ -288,9 +292,9 @@ namespace WinRobot
                     }
                 }
 
-                // The refresh happens in ProgressChanged on the UI thread, so the step list
-                // repaints at the loop rate.
-                backgroundWorker.ReportProgress(0);
+                // The refresh and the sync indicator's colour are done in ProgressChanged on the UI
+                // thread, so the step list repaints at the loop rate.
+                backgroundWorker.ReportProgress(0, synkFarve);
                 switch (state)
                 {
                     case enumSetupState2.VenterPaaEnterTrin1:
@@ -440,7 +444,8 @@ namespace WinRobot
 		#region utilites
 		private void backgroundWorker_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
 		{
-
+			if (e.UserState is Color)
+				picSynk.BackColor = (Color)e.UserState;
 			pictureBox.Refresh();
 		}
         private void AxisSetup2_Load(object sender, EventArgs e)

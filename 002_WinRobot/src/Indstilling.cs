@@ -118,7 +118,8 @@ namespace WinRobot
             cRobot.Instance.akseSetup[4].synkPosition = (float)numSynkPos5.Value;
             cRobot.Instance.akseSetup[5].synkPosition = (float)numSynkPos6.Value;
             string sprog = cbLanguage.Text;
-            cRobot.Instance.language = sprog.Substring(sprog.IndexOf('(') + 1, sprog.IndexOf(')') - sprog.IndexOf('(') - 1);
+            if (cbLanguage.SelectedIndex >= 0)
+                cRobot.Instance.language = sprog.Substring(sprog.IndexOf('(') + 1, sprog.IndexOf(')') - sprog.IndexOf('(') - 1);
             cRobot.Instance.runAfterFinishFrom = (int)numRunAfterFinish.Value;
             cRobot.Instance.runAfterFinishTo = (int)numRunAfterFinishTo.Value;
             cRobot.Instance.run0PunktAfter = comboRun0punkt.SelectedIndex;
@@ -578,11 +579,12 @@ namespace WinRobot
                     }
                     countdex++;
                 }
-                // When no item matches, the user gets this message, and countdex equals the number
-                // of items searched.
+                // When no item matches, the user gets this message and no item is selected, so
+                // SaveData keeps the stored language.
                 if (!prog)
                     MessageBox.Show("Kunne ikke finde sprog");
-                cbLanguage.SelectedIndex = countdex;
+                else
+                    cbLanguage.SelectedIndex = countdex;
 
                 this.numRunAfterFinish.Value = (decimal)cRobot.Instance.runAfterFinishFrom;
                 this.numRunAfterFinishTo.Value = (decimal)cRobot.Instance.runAfterFinishTo;

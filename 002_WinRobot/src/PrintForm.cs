@@ -98,6 +98,9 @@ namespace WinRobot
             g.DrawImage(curBitmap1,
                         new Rectangle(10, 100, (int)g.VisibleClipBounds.Width, (int)(g.VisibleClipBounds.Height / 2)),
                         new Rectangle(0, 0, 905, 390), GraphicsUnit.Pixel);
+            gg.Dispose();
+            curBitmap1.Dispose();
+            gp.Dispose();
 
             string s = string.Format(TextData.INSTANCE.GetString("printProgram"), programNumre[printIndex].ToString(), Motion.INSTANCE.programNavn);
             g.DrawString(s, fontA20, Brushes.Black, 10, 40, sfLeftCenter);
