@@ -815,10 +815,10 @@ namespace LogViewer
                         DateTime dt = Convert.ToDateTime(strTime);
                         // Fields 1 and 2 are the low and high byte. For example, "4" and "1" give
                         // 1·256 + 4 = 260.
-                        int phoneNo = (Convert.ToInt32(fields[2]) * 256) + Convert.ToInt32(fields[1]);
+                        int telNo = (Convert.ToInt32(fields[2]) * 256) + Convert.ToInt32(fields[1]);
                         string theCommando = fields[4];
                         string commandNo = fields[3];
-                        log.Add(new LogRecord { n = n, time = dt, telNo = phoneNo, commando = theCommando, commandoNo = commandNo, data = fields });
+                        log.Add(new LogRecord { n = n, time = dt, telNo = telNo, commando = theCommando, commandoNo = commandNo, data = fields });
                         n++;
                     }
                 }

@@ -125,7 +125,7 @@ namespace Tests
                 cRobot.Instance.akseSetup[1].motorPulse = 123456;
                 cRobot.Instance.akseSetup[2].brakeEna = true;
                 cRobot.Instance.akseSetup[3].navn = "a=b";
-                cRobot.Instance.karrselPulse = 1234.5678f;
+                cRobot.Instance.karruselPulse = 1234.5678f;
                 cRobot.Instance.SaveSetup();
                 ConfigData.INSTANCE.Save();
                 Assert.Contains("Acceleration1=2.75", File.ReadAllLines(setup));
@@ -135,7 +135,7 @@ namespace Tests
                 Assert.Equal(123456, cRobot.Instance.akseSetup[1].motorPulse);
                 Assert.True(cRobot.Instance.akseSetup[2].brakeEna);
                 Assert.Equal("a=b", cRobot.Instance.akseSetup[3].navn);
-                Assert.Equal(1234.568f, cRobot.Instance.karrselPulse);
+                Assert.Equal(1234.568f, cRobot.Instance.karruselPulse);
             }
             finally
             {

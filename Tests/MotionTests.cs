@@ -202,7 +202,7 @@ namespace Tests
             cRobot r = cRobot.Instance;
             try
             {
-                r.karrselPulse = 1234;
+                r.karruselPulse = 1234;
                 for (int i = 0; i < 6; i++)
                 {
                     r.akseSetup[i].length = 101 + i;

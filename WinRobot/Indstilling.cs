@@ -153,7 +153,7 @@ namespace WinRobot
             cRobot.Instance.grafVinkelRetning = chGrafRetning.Checked;
             cRobot.Instance.graphWidth = (float)numGrafWidth.Value;
             cRobot.Instance.grafPersistence = (int)numGrafPersistence.Value;
-            cRobot.Instance.karrselPulse = (float)numKarruselPulse.Value;
+            cRobot.Instance.karruselPulse = (float)numKarruselPulse.Value;
             cRobot.Instance.karruselRetning = checkKarruselReting.Checked;
             cRobot.Instance.maxServoToStrobeVinkel = (float)numMaxServoToStrobe.Value;
             cRobot.Instance.baandFunktionEna = chBaandFunktionEna.Checked;
@@ -565,26 +565,26 @@ namespace WinRobot
                 //*******
                 string sproget = "(" + cRobot.Instance.language + ")";
                 // Looks for the language item whose text contains the stored language code in
-                // parentheses. countdex ends as the index of the first match.
-                int countdex = 0;
-                bool prog = false;
+                // parentheses. sprogIndex ends as the index of the first match.
+                int sprogIndex = 0;
+                bool sprogFundet = false;
                 foreach (string sprogDb in cbLanguage.Items)
                 {
                     // The check is > 0, not >= 0, so a match counts only when some text comes
                     // before the parenthesis, such as a language name followed by its code.
                     if (sprogDb.IndexOf(sproget) > 0)
                     {
-                        prog = true;
+                        sprogFundet = true;
                         break;
                     }
-                    countdex++;
+                    sprogIndex++;
                 }
                 // When no item matches, the user gets this message and no item is selected, so
                 // SaveData keeps the stored language.
-                if (!prog)
+                if (!sprogFundet)
                     MessageBox.Show("Kunne ikke finde sprog");
                 else
-                    cbLanguage.SelectedIndex = countdex;
+                    cbLanguage.SelectedIndex = sprogIndex;
 
                 this.numRunAfterFinish.Value = (decimal)cRobot.Instance.runAfterFinishFrom;
                 this.numRunAfterFinishTo.Value = (decimal)cRobot.Instance.runAfterFinishTo;
@@ -669,7 +669,7 @@ namespace WinRobot
                 this.chGrafRetning.Checked = cRobot.Instance.grafVinkelRetning;
                 this.numGrafWidth.Value = (decimal)cRobot.Instance.graphWidth;
                 this.numGrafPersistence.Value = (decimal)cRobot.Instance.grafPersistence;
-                this.numKarruselPulse.Value = (decimal)cRobot.Instance.karrselPulse;
+                this.numKarruselPulse.Value = (decimal)cRobot.Instance.karruselPulse;
                 this.checkKarruselReting.Checked = cRobot.Instance.karruselRetning;
                 this.numMaxServoToStrobe.Value = (decimal)cRobot.Instance.maxServoToStrobeVinkel;
 

@@ -28,7 +28,7 @@ namespace WinRobot
             // 
             this.uStatus.Location = new System.Drawing.Point(12, 12);
             this.uStatus.Name = "uStatus";
-            this.uStatus.DistacanceClickedEvent += new System.EventHandler(this.uStatus_DistacanceClickedEvent);
+            this.uStatus.DistanceClickedEvent += new System.EventHandler(this.uStatus_DistanceClickedEvent);
             // 
             // buttonSetup
             // 

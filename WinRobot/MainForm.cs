@@ -58,7 +58,7 @@ namespace WinRobot
             VisStatus();
         }
 
-        private void uStatus_DistacanceClickedEvent(object sender, EventArgs e)
+        private void uStatus_DistanceClickedEvent(object sender, EventArgs e)
         {
             distanceNulpunkt = Motion.INSTANCE.distance.Sum();
         }

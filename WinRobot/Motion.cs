@@ -186,7 +186,7 @@ namespace WinRobot
             else
             {
                 tx = NyTelegram(301);
-                SaetInt(tx, 5, (int)r.karrselPulse);
+                SaetInt(tx, 5, (int)r.karruselPulse);
                 for (int i = 0; i < 6; i++)
                 {
                     SaetInt(tx, 9 + 4 * i, r.akseSetup[i].length);

@@ -5,7 +5,7 @@ namespace WinRobot
 {
   public partial class UStatus : UserControl
   {
-    public event EventHandler DistacanceClickedEvent = null;
+    public event EventHandler DistanceClickedEvent = null;
     public event EventHandler KarruselVinkelClickedEvent = null;
 
     public UStatus()
@@ -19,14 +19,14 @@ namespace WinRobot
     }
 
     /// <summary>
-    /// Only the distance box raises DistacanceClickedEvent; the sender is this control, not the
+    /// Only the distance box raises DistanceClickedEvent; the sender is this control, not the
     /// text box.
     /// </summary>
     private void tDistance_MouseDoubleClick(object sender, MouseEventArgs e)
     {
       // Null means no subscriber; invoking it would throw.
-      if ( DistacanceClickedEvent != null )
-          DistacanceClickedEvent( this, new EventArgs() );
+      if ( DistanceClickedEvent != null )
+          DistanceClickedEvent( this, new EventArgs() );
     }
 
     private void groupBox3_Enter(object sender, EventArgs e)

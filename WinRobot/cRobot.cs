@@ -35,7 +35,7 @@ namespace WinRobot
         public int run0PunktSpeed;
 
         public bool karruselEna;
-        public float karrselPulse;
+        public float karruselPulse;
         public bool karruselRetning;
 
         public float graphVinkelOffset;
@@ -221,7 +221,7 @@ namespace WinRobot
             this.i700Motion = ConfigData.INSTANCE.GetBoolean("i700Motion");
 
             this.karruselEna = ConfigData.INSTANCE.GetBoolean("KarruselEna");
-            this.karrselPulse = ConfigData.INSTANCE.GetFloat("KarruselPulse");
+            this.karruselPulse = ConfigData.INSTANCE.GetFloat("KarruselPulse");
             this.karruselRetning = ConfigData.INSTANCE.GetBoolean("KarruselRetning");
 
             this.kar1X = ConfigData.INSTANCE.GetInt("Kar1X");
@@ -372,7 +372,7 @@ namespace WinRobot
             ConfigData.INSTANCE.SetBoolean("KarruselEna", this.karruselEna);
             // "F3" rounds to three decimals before storing, so 2.34567 is saved as "2.346". A save
             // followed by a load can change this value slightly.
-            ConfigData.INSTANCE.SetFloat("KarruselPulse", this.karrselPulse.ToString("F3", ConfigData.INSTANCE.cul));
+            ConfigData.INSTANCE.SetFloat("KarruselPulse", this.karruselPulse.ToString("F3", ConfigData.INSTANCE.cul));
             ConfigData.INSTANCE.SetBoolean("KarruselRetning", this.karruselRetning);
 
             ConfigData.INSTANCE.SetInt("Kar1X", this.kar1X.ToString());
