@@ -69,16 +69,14 @@ namespace LogViewer
             int d3 = int.Parse(selectedRecord.data[n + 3]);
             // A top byte of 128 or more makes the result negative; for example, 255, 255, 255, 255
             // gives -1.
-            int value = d0 + (d1 << 8) + (d2 << 16) + (d3 << 24);
-            return value;
+            return d0 + (d1 << 8) + (d2 << 16) + (d3 << 24);
         }
 
         private int GetWord(int n)
         {
             int d0 = int.Parse(selectedRecord.data[n]);
             int d1 = int.Parse(selectedRecord.data[n + 1]);
-            int value = d0 + (d1 << 8);
-            return value;
+            return d0 + (d1 << 8);
         }
 
         /// <summary>
@@ -92,21 +90,18 @@ namespace LogViewer
             int d2 = int.Parse(selectedRecord.data[n + 2]);
             int d3 = int.Parse(selectedRecord.data[n + 3]);
             int value = d0 + (d1 << 8) + (d2 << 16) + (d3 << 24);
-            return (float)value / divisor;
+            return value / divisor;
         }
 
         private void DrawFloat(Graphics g, string txt, int no, float divisor)
         {
-            Font f = new Font("Arial", 10);
             g.DrawString(txt, f, Brushes.Black, paintX * space + ptxt, f0y + paintY * 15, sfLeftBottom);
             g.DrawString(GetFloat(no, divisor).ToString("F1"), f, Brushes.Black, paintX * space + pval, f0y + paintY * 15, sfRightBottom);
             paintY++;
-            f.Dispose();
         }
 
         private void DrawFloat(Graphics g, string txt, int no, float divisor, int decimaler, string suffix)
         {
-            Font f = new Font("Arial", 10);
             g.DrawString(txt, f, Brushes.Black, (paintX * space + ptxt), (f0y + paintY * 15), sfLeftBottom);
             // Only 0 to 3 decimals are handled. Any other count draws a placeholder text in place
             // of the value, using the default alignment.
@@ -130,55 +125,44 @@ namespace LogViewer
             }
             g.DrawString(suffix, f, Brushes.Black, paintX * space + psuf, f0y + paintY * 15, sfLeftBottom);
             paintY++;
-            f.Dispose();
         }
 
         private void DrawByte(Graphics g, string txt, int no)
         {
-            Font f = new Font("Arial", 10);
             g.DrawString(txt, f, Brushes.Black, paintX * space + ptxt, f0y + paintY * 15, sfLeftBottom);
             g.DrawString(selectedRecord.data[no].ToString(), f, Brushes.Black, paintX * space + pval, f0y + paintY * 15, sfRightBottom);
             paintY++;
-            f.Dispose();
         }
 
         private void DrawInt(Graphics g, string txt, int no, string suffix)
         {
-            Font f = new Font("Arial", 10);
             g.DrawString(txt, f, Brushes.Black, paintX * space + ptxt, f0y + paintY * 15, sfLeftBottom);
             g.DrawString(GetInt(no).ToString(), f, Brushes.Black, paintX * space + pval, f0y + paintY * 15, sfRightBottom);
             g.DrawString(suffix, f, Brushes.Black, paintX * space + psuf, f0y + paintY * 15, sfLeftBottom);
             paintY++;
-            f.Dispose();
         }
 
         private void DrawWord(Graphics g, string txt, int no)
         {
-            Font f = new Font("Arial", 10);
             g.DrawString(txt, f, Brushes.Black, paintX * space + ptxt, f0y + paintY * 15, sfLeftBottom);
             g.DrawString(GetWord(no).ToString(), f, Brushes.Black, paintX * space + pval, f0y + paintY * 15, sfRightBottom);
             paintY++;
-            f.Dispose();
         }
 
         private void DrawWord(Graphics g, string txt, int no, string suffix)
         {
-            Font f = new Font("Arial", 10);
             g.DrawString(txt, f, Brushes.Black, paintX * space + ptxt, f0y + paintY * 15, sfLeftBottom);
             g.DrawString(GetWord(no).ToString(), f, Brushes.Black, paintX * space + pval, f0y + paintY * 15, sfRightBottom);
             g.DrawString(suffix, f, Brushes.Black, paintX * space + psuf, f0y + paintY * 15, sfLeftBottom);
             paintY++;
-            f.Dispose();
         }
 
         private void DrawBool(Graphics g, string txt, int no)
         {
-            Font f = new Font("Arial", 10);
             g.DrawString(txt, f, Brushes.Black, paintX * space + ptxt, f0y + paintY * 15, sfLeftBottom);
             // Any nonzero field value counts as True.
             g.DrawString((int.Parse(selectedRecord.data[no]) != 0 ? "True" : "False"), f, Brushes.Black, paintX * space + pval, f0y + paintY * 15, sfRightBottom);
             paintY++;
-            f.Dispose();
         }
 
         /// <summary>
@@ -187,7 +171,6 @@ namespace LogViewer
         /// </summary>
         private void DrawRele(Graphics g, string txt, int no)
         {
-            Font f = new Font("Arial", 10);
             int data = int.Parse(selectedRecord.data[no]);
             int j = 1;
             for (int i = 1; i <= 8; i++)
@@ -197,7 +180,6 @@ namespace LogViewer
                 paintY++;
                 j <<= 1;
             }
-            f.Dispose();
         }
         #endregion
         #region PictureBoxTx
@@ -436,7 +418,7 @@ namespace LogViewer
             int d2 = int.Parse(selectedRecord.data[n + 2]);
             int d3 = int.Parse(selectedRecord.data[n + 3]);
             int value = d0 + (d1 << 8) + (d2 << 16) + (d3 << 24);
-            return (float)value / divisor;
+            return value / divisor;
         }
 
         private int GetInt32Rx(int n)
@@ -446,8 +428,7 @@ namespace LogViewer
             int d1 = int.Parse(selectedRecord.data[n + 1]);
             int d2 = int.Parse(selectedRecord.data[n + 2]);
             int d3 = int.Parse(selectedRecord.data[n + 3]);
-            int value = d0 + (d1 << 8) + (d2 << 16) + (d3 << 24);
-            return value;
+            return d0 + (d1 << 8) + (d2 << 16) + (d3 << 24);
         }
 
         private int GetWordRx(int n)
@@ -455,16 +436,13 @@ namespace LogViewer
             n = n + 200;
             int d0 = int.Parse(selectedRecord.data[n]);
             int d1 = int.Parse(selectedRecord.data[n + 1]);
-            int value = d0 + (d1 << 8);
-            return value;
+            return d0 + (d1 << 8);
         }
 
         private int GetByteRx(int n)
         {
             n = n + 200;
-            int d0 = int.Parse(selectedRecord.data[n]);
-            int value = d0;
-            return value;
+            return int.Parse(selectedRecord.data[n]);
         }
         private void DrawFloatRx(Graphics g, string txt, int no, float divisor)
         {
@@ -801,7 +779,7 @@ namespace LogViewer
                 int n = 0;
                 foreach (string s1 in lines)
                 {
-                    if (s1.Count() > 0)
+                    if (s1.Length > 0)
                     {
                         // Field layout: 0 is the time, 1 and 2 are the telNo bytes, 3 is the
                         // command number, 4 is the command name, and the payload follows. The

@@ -62,7 +62,6 @@ namespace WinRobot
         {
             Graphics g = e.Graphics;
             Font font = new Font("Arial", 16);
-            Brush b = new SolidBrush(Color.LightGray);
             Brush ba = new SolidBrush(Color.DarkGreen);
             Brush bg = new SolidBrush(Color.LightGray);
             Brush use = null;
@@ -89,7 +88,7 @@ namespace WinRobot
             g.DrawLine(Pens.Gray, x, xadv, pictureBox.Width - x, xadv);
 
             if (state == enumSetupState2.AfmaerkTrin1) use = ba; else use = bg;
-            s = String.Format(TextData.INSTANCE.GetString("AxisSetupMark"));
+            s = TextData.INSTANCE.GetString("AxisSetupMark");
             g.DrawString(s, font, use, x, xadv);
             xadv += itemHeight;
             g.DrawLine(Pens.Gray, x, xadv, pictureBox.Width - x, xadv);
@@ -107,13 +106,13 @@ namespace WinRobot
             g.DrawLine(Pens.Gray, x, xadv, pictureBox.Width - x, xadv);
 
             if (state == enumSetupState2.AfmaerkTrin2) use = ba; else use = bg;
-            s = String.Format(TextData.INSTANCE.GetString("AxisSetupMark"));
+            s = TextData.INSTANCE.GetString("AxisSetupMark");
             g.DrawString(s, font, use, x, xadv);
             xadv += itemHeight;
             g.DrawLine(Pens.Gray, x, xadv, pictureBox.Width - x, xadv);
 
             if (state == enumSetupState2.InitIndex) use = ba; else use = bg;
-            s = String.Format("Init index");
+            s = "Init index";
             g.DrawString(s, font, use, x, xadv);
             xadv += itemHeight;
             g.DrawLine(Pens.Gray, x, xadv, pictureBox.Width - x, xadv);
@@ -136,12 +135,11 @@ namespace WinRobot
             g.DrawLine(Pens.Gray, x, xadv, pictureBox.Width - x, xadv);
 
             if (state == enumSetupState2.Finish) use = ba; else use = bg;
-            s = String.Format(TextData.INSTANCE.GetString("AxisSetupFinish"));
+            s = TextData.INSTANCE.GetString("AxisSetupFinish");
             g.DrawString(s, font, use, x, xadv);
             xadv += itemHeight;
             g.DrawLine(Pens.Gray, x, xadv, pictureBox.Width - x, xadv);
             font.Dispose();
-            b.Dispose();
             ba.Dispose();
             bg.Dispose();
         }
@@ -180,7 +178,7 @@ namespace WinRobot
                     axisAfstand.textBoxMinus.Text = this.pulseTrin2.ToString();
                     axisAfstand.textBoxPlus.Text = this.pulseTrin1.ToString();
                     axisAfstand.ShowDialog();
-                    this.afstandMm = (float) (float) axisAfstand.numAfstand.Value;
+                    this.afstandMm = (float) axisAfstand.numAfstand.Value;
                     // The result is always positive whichever end was reached first. For example,
                     // pulseTrin1 = 12000 and pulseTrin2 = -500 give 12500.
                     this.afstandPulse = Math.Abs(pulseTrin1 - pulseTrin2);
@@ -239,7 +237,6 @@ namespace WinRobot
             }
         }
 
-        private static object lockObject = new object();
         private void backgroundWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             while (!end)

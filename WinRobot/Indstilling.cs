@@ -457,12 +457,12 @@ namespace WinRobot
                 this.numiPosition5.Value = (decimal)cRobot.Instance.akseSetup[4].iPosition;
                 this.numiPosition6.Value = (decimal)cRobot.Instance.akseSetup[5].iPosition;
 
-                this.numWorkLength1.Value = (decimal)cRobot.Instance.akseSetup[0].length;
-                this.numWorkLength2.Value = (decimal)cRobot.Instance.akseSetup[1].length;
-                this.numWorkLength3.Value = (decimal)cRobot.Instance.akseSetup[2].length;
-                this.numWorkLength4.Value = (decimal)cRobot.Instance.akseSetup[3].length;
-                this.numWorkLength5.Value = (decimal)cRobot.Instance.akseSetup[4].length;
-                this.numWorkLength6.Value = (decimal)cRobot.Instance.akseSetup[5].length;
+                this.numWorkLength1.Value = cRobot.Instance.akseSetup[0].length;
+                this.numWorkLength2.Value = cRobot.Instance.akseSetup[1].length;
+                this.numWorkLength3.Value = cRobot.Instance.akseSetup[2].length;
+                this.numWorkLength4.Value = cRobot.Instance.akseSetup[3].length;
+                this.numWorkLength5.Value = cRobot.Instance.akseSetup[4].length;
+                this.numWorkLength6.Value = cRobot.Instance.akseSetup[5].length;
 
                 this.textNavn1.Text = cRobot.Instance.akseSetup[0].navn;
                 this.textNavn2.Text = cRobot.Instance.akseSetup[1].navn;
@@ -493,12 +493,12 @@ namespace WinRobot
                 this.numAkseOffset5.Value = (decimal)cRobot.Instance.akseSetup[4].axisOffset;
                 this.numAkseOffset6.Value = (decimal)cRobot.Instance.akseSetup[5].axisOffset;
 
-                this.numMotorPulse1.Value = (decimal)cRobot.Instance.akseSetup[0].motorPulse;
-                this.numMotorPulse2.Value = (decimal)cRobot.Instance.akseSetup[1].motorPulse;
-                this.numMotorPulse3.Value = (decimal)cRobot.Instance.akseSetup[2].motorPulse;
-                this.numMotorPulse4.Value = (decimal)cRobot.Instance.akseSetup[3].motorPulse;
-                this.numMotorPulse5.Value = (decimal)cRobot.Instance.akseSetup[4].motorPulse;
-                this.numMotorPulse6.Value = (decimal)cRobot.Instance.akseSetup[5].motorPulse;
+                this.numMotorPulse1.Value = cRobot.Instance.akseSetup[0].motorPulse;
+                this.numMotorPulse2.Value = cRobot.Instance.akseSetup[1].motorPulse;
+                this.numMotorPulse3.Value = cRobot.Instance.akseSetup[2].motorPulse;
+                this.numMotorPulse4.Value = cRobot.Instance.akseSetup[3].motorPulse;
+                this.numMotorPulse5.Value = cRobot.Instance.akseSetup[4].motorPulse;
+                this.numMotorPulse6.Value = cRobot.Instance.akseSetup[5].motorPulse;
 
                 this.numMotorGear1.Value = (decimal)cRobot.Instance.akseSetup[0].motorAfstand;
                 this.numMotorGear2.Value = (decimal)cRobot.Instance.akseSetup[1].motorAfstand;
@@ -586,26 +586,26 @@ namespace WinRobot
                 else
                     cbLanguage.SelectedIndex = sprogIndex;
 
-                this.numRunAfterFinish.Value = (decimal)cRobot.Instance.runAfterFinishFrom;
-                this.numRunAfterFinishTo.Value = (decimal)cRobot.Instance.runAfterFinishTo;
+                this.numRunAfterFinish.Value = cRobot.Instance.runAfterFinishFrom;
+                this.numRunAfterFinishTo.Value = cRobot.Instance.runAfterFinishTo;
                 // The stored value is used directly as an index into the three items set at lines
                 // 135-137.
                 this.comboRun0punkt.SelectedIndex = cRobot.Instance.run0PunktAfter;
 
-                this.numRun0PunktSpeed.Value = (decimal)cRobot.Instance.run0PunktSpeed;
-                this.numRun0PunktSpeedKnap.Value = (decimal)cRobot.Instance.run0PunktSpeedKnap;
+                this.numRun0PunktSpeed.Value = cRobot.Instance.run0PunktSpeed;
+                this.numRun0PunktSpeedKnap.Value = cRobot.Instance.run0PunktSpeedKnap;
 
                 this.textBoxIPaddress.Text = cRobot.Instance.ipAddress;
-                this.numIPport.Value = (decimal)cRobot.Instance.ipPort;
+                this.numIPport.Value = cRobot.Instance.ipPort;
 
                 this.numOutputLimit13.Value = (decimal)cRobot.Instance.outputLimitAkse13;
                 this.numOutputLimit46.Value = (decimal)cRobot.Instance.outputLimitAkse46;
 
-                this.numPositionLimit13.Value = (decimal)cRobot.Instance.positionLimitAkse13;
+                this.numPositionLimit13.Value = cRobot.Instance.positionLimitAkse13;
 
-                this.numGenIndkoblingTid.Value = (decimal)cRobot.Instance.genIndkoblingsTid;
+                this.numGenIndkoblingTid.Value = cRobot.Instance.genIndkoblingsTid;
 
-                this.numFormLukTid.Value = (decimal)cRobot.Instance.formLukTid;
+                this.numFormLukTid.Value = cRobot.Instance.formLukTid;
 
                 // The backup path comes from the application settings, not from cRobot.
                 textBoxPathToDatabase.Text = Settings.Default.DataBackupPath;
@@ -634,9 +634,9 @@ namespace WinRobot
 
                 //boks
                 this.cbBoksType.SelectedIndex = cRobot.Instance.boksType;
-                this.numBoksWidth.Value = (decimal)cRobot.Instance.boksWidth;
-                this.numBoksHeight.Value = (decimal)cRobot.Instance.boksHeight;
-                this.numBoksYoffset.Value = (decimal)cRobot.Instance.boksYoffset;
+                this.numBoksWidth.Value = cRobot.Instance.boksWidth;
+                this.numBoksHeight.Value = cRobot.Instance.boksHeight;
+                this.numBoksYoffset.Value = cRobot.Instance.boksYoffset;
                 this.chVinkelPind.Checked = cRobot.Instance.vinkelPind;
 
                 this.chLogStatus.Text = TextData.INSTANCE.GetString("SetupLogStatus");
@@ -658,23 +658,23 @@ namespace WinRobot
                 //Karrusel
                 //**********
                 this.chKarruselEna.Checked = cRobot.Instance.karruselEna;
-                this.numKar1X.Value = (decimal)cRobot.Instance.kar1X;
-                this.numKar1Y.Value = (decimal)cRobot.Instance.kar1Y;
-                this.numKar2X.Value = (decimal)cRobot.Instance.kar2X;
-                this.numKar2Y.Value = (decimal)cRobot.Instance.kar2Y;
-                this.numIndhentTid.Value = (decimal)cRobot.Instance.indhentTid;
+                this.numKar1X.Value = cRobot.Instance.kar1X;
+                this.numKar1Y.Value = cRobot.Instance.kar1Y;
+                this.numKar2X.Value = cRobot.Instance.kar2X;
+                this.numKar2Y.Value = cRobot.Instance.kar2Y;
+                this.numIndhentTid.Value = cRobot.Instance.indhentTid;
                 this.numGrafVinkelOffset.Value = (decimal)cRobot.Instance.graphVinkelOffset;
                 this.chGrafFlipLeftRight.Checked = cRobot.Instance.flipLeftRight;
                 this.chGrafFlipUpDown.Checked = cRobot.Instance.flipUpDown;
                 this.chGrafRetning.Checked = cRobot.Instance.grafVinkelRetning;
                 this.numGrafWidth.Value = (decimal)cRobot.Instance.graphWidth;
-                this.numGrafPersistence.Value = (decimal)cRobot.Instance.grafPersistence;
+                this.numGrafPersistence.Value = cRobot.Instance.grafPersistence;
                 this.numKarruselPulse.Value = (decimal)cRobot.Instance.karruselPulse;
                 this.checkKarruselReting.Checked = cRobot.Instance.karruselRetning;
                 this.numMaxServoToStrobe.Value = (decimal)cRobot.Instance.maxServoToStrobeVinkel;
 
                 this.chBaandFunktionEna.Checked = cRobot.Instance.baandFunktionEna;
-                this.numBaandCountPermm.Value = (decimal)cRobot.Instance.baandEncoderCount;
+                this.numBaandCountPermm.Value = cRobot.Instance.baandEncoderCount;
 
                 this.chSpejlFunktionEna.Checked = cRobot.Instance.spejlFunktionEna;
                 // A bool is stored, so false selects index 0 and true selects index 1.
@@ -698,12 +698,12 @@ namespace WinRobot
                 this.checkKarruselReting.Text = TextData.INSTANCE.GetString("SetupKarruselRetning");
                 //*****
                 //Synk
-                this.numAutoSekvens1.Value = (decimal)cRobot.Instance.akseSetup[0].synkSekvens;
-                this.numAutoSekvens2.Value = (decimal)cRobot.Instance.akseSetup[1].synkSekvens;
-                this.numAutoSekvens3.Value = (decimal)cRobot.Instance.akseSetup[2].synkSekvens;
-                this.numAutoSekvens4.Value = (decimal)cRobot.Instance.akseSetup[3].synkSekvens;
-                this.numAutoSekvens5.Value = (decimal)cRobot.Instance.akseSetup[4].synkSekvens;
-                this.numAutoSekvens6.Value = (decimal)cRobot.Instance.akseSetup[5].synkSekvens;
+                this.numAutoSekvens1.Value = cRobot.Instance.akseSetup[0].synkSekvens;
+                this.numAutoSekvens2.Value = cRobot.Instance.akseSetup[1].synkSekvens;
+                this.numAutoSekvens3.Value = cRobot.Instance.akseSetup[2].synkSekvens;
+                this.numAutoSekvens4.Value = cRobot.Instance.akseSetup[3].synkSekvens;
+                this.numAutoSekvens5.Value = cRobot.Instance.akseSetup[4].synkSekvens;
+                this.numAutoSekvens6.Value = cRobot.Instance.akseSetup[5].synkSekvens;
 
                 this.comboSynkRetning1.SelectedIndex = cRobot.Instance.akseSetup[0].synkRetning ? 1 : 0;
                 this.comboSynkRetning2.SelectedIndex = cRobot.Instance.akseSetup[1].synkRetning ? 1 : 0;
@@ -745,12 +745,12 @@ namespace WinRobot
                 this.vScrollBarLiarity.Value = (int)(Joystik.Instance.linarity * 20.0f);
                 uJoystik1.pictureBox.BackColor = System.Drawing.Color.FromKnownColor(System.Drawing.KnownColor.Info);
 
-                this.numSpeedAkse1.Value = (decimal)Joystik.Instance.joystikSpeed1;
-                this.numSpeedAkse2.Value = (decimal)Joystik.Instance.joystikSpeed2;
-                this.numSpeedAkse3.Value = (decimal)Joystik.Instance.joystikSpeed3;
-                this.numSpeedAkse4.Value = (decimal)Joystik.Instance.joystikSpeed4;
-                this.numSpeedAkse5.Value = (decimal)Joystik.Instance.joystikSpeed5;
-                this.numSpeedAkse6.Value = (decimal)Joystik.Instance.joystikSpeed6;
+                this.numSpeedAkse1.Value = Joystik.Instance.joystikSpeed1;
+                this.numSpeedAkse2.Value = Joystik.Instance.joystikSpeed2;
+                this.numSpeedAkse3.Value = Joystik.Instance.joystikSpeed3;
+                this.numSpeedAkse4.Value = Joystik.Instance.joystikSpeed4;
+                this.numSpeedAkse5.Value = Joystik.Instance.joystikSpeed5;
+                this.numSpeedAkse6.Value = Joystik.Instance.joystikSpeed6;
 
                 this.chJoyInv1.Checked = Joystik.Instance.joystikInv1;
                 this.chJoyInv2.Checked = Joystik.Instance.joystikInv2;
@@ -839,16 +839,15 @@ namespace WinRobot
                 this.label81.Text = TextData.INSTANCE.GetString("SetupAutoSletbehold");
                 this.label82.Text = TextData.INSTANCE.GetString("SetupAutoSletNyeste");
 
-                DateTime dt = cRobot.Instance.autoBackupNextDate;
                 // DateTimePicker.Value throws ArgumentOutOfRangeException when the date is outside
                 // MinDate..MaxDate, so an unset or extreme stored date ends the load here.
-                this.dateTimePickerAutoBackup.Value = dt;
+                this.dateTimePickerAutoBackup.Value = cRobot.Instance.autoBackupNextDate;
 
                 this.chAutomatiskBackup.Checked = cRobot.Instance.autoBackupEna;
-                this.numAutomatiskHverDag.Value = (decimal)cRobot.Instance.autoBackupHver;
+                this.numAutomatiskHverDag.Value = cRobot.Instance.autoBackupHver;
 
                 this.chAutomatiskSletBackup.Checked = cRobot.Instance.autoSletBackupEna;
-                this.numBeholdBackup.Value = (decimal)cRobot.Instance.autoSletBackupBehold;
+                this.numBeholdBackup.Value = cRobot.Instance.autoSletBackupBehold;
             }
             catch (Exception ex)
             {

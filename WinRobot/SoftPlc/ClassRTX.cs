@@ -44,7 +44,7 @@ namespace SoftPlc
 
         public void Close()
         {
-            uint returnCode = S7Cover_Close(myHandle);
+            S7Cover_Close(myHandle);
             // bConnect is cleared whatever Close returns, so reads and writes do nothing until
             // Open succeeds again.
             bConnect = false;
@@ -96,7 +96,7 @@ namespace SoftPlc
             }
             // Returns false when not connected or when the read fails, because result keeps its
             // initial value of 0.
-            return result == 0 ? false : true;
+            return result != 0;
         }
         public ushort Read(int offset)
         {
