@@ -483,18 +483,18 @@ namespace LogViewer
 
         /// <summary>
         /// Reads bit bitno of the 32-bit status at reply offset 59 and draws a set bit in bold red.
-        /// Columns are 300 pixels apart, the same as space.
+        /// Columns are space pixels apart, as on the transmit side.
         /// </summary>
         private void DrawStatusBitRx(Graphics g, string txt, int bitno)
         {
-            g.DrawString(txt, f, Brushes.Black, ptxt + paintX * 300, 50 + paintY * 15, sfLeftTop);
+            g.DrawString(txt, f, Brushes.Black, ptxt + paintX * space, 50 + paintY * 15, sfLeftTop);
             if ((GetInt32Rx(59) & (1 << bitno)) != 0)
             {
-                g.DrawString("True", ftrue, Brushes.Red, pval + paintX * 300, 50 + paintY * 15, sfRightTop);
+                g.DrawString("True", ftrue, Brushes.Red, pval + paintX * space, 50 + paintY * 15, sfRightTop);
             }
             else
             {
-                g.DrawString("False",f,Brushes.Black, pval + paintX * 300, 50 + paintY * 15, sfRightTop);
+                g.DrawString("False",f,Brushes.Black, pval + paintX * space, 50 + paintY * 15, sfRightTop);
             }
             paintY++;
         }
@@ -503,14 +503,14 @@ namespace LogViewer
         /// </summary>
         private void DrawStatus2BitRx(Graphics g, string txt, int bitno)
         {
-            g.DrawString(txt, f, Brushes.Black, ptxt + paintX * 300, 50 + paintY * 15, sfLeftTop);
+            g.DrawString(txt, f, Brushes.Black, ptxt + paintX * space, 50 + paintY * 15, sfLeftTop);
             if ((GetInt32Rx(125) & (1 << bitno)) != 0)
             {
-                g.DrawString("True", ftrue, Brushes.Red, pval + paintX * 300, 50 + paintY * 15, sfRightTop);
+                g.DrawString("True", ftrue, Brushes.Red, pval + paintX * space, 50 + paintY * 15, sfRightTop);
             }
             else
             {
-                g.DrawString("False", f, Brushes.Black, pval + paintX * 300, 50 + paintY * 15, sfRightTop);
+                g.DrawString("False", f, Brushes.Black, pval + paintX * space, 50 + paintY * 15, sfRightTop);
             }
             paintY++;
         }
@@ -519,14 +519,14 @@ namespace LogViewer
         /// </summary>
         private void DrawInput1BitRx(Graphics g, string txt, int bitno)
         {
-            g.DrawString(txt, f, Brushes.Black, ptxt + paintX * 300, 50 + paintY * 15, sfLeftTop);
+            g.DrawString(txt, f, Brushes.Black, ptxt + paintX * space, 50 + paintY * 15, sfLeftTop);
             if ((GetWordRx(105) & (1 << bitno)) != 0)
             {
-                g.DrawString("True", ftrue, Brushes.Red, pval + paintX * 300, 50 + paintY * 15, sfRightTop);
+                g.DrawString("True", ftrue, Brushes.Red, pval + paintX * space, 50 + paintY * 15, sfRightTop);
             }
             else
             {
-                g.DrawString("False", f, Brushes.Black, pval + paintX * 300, 50 + paintY * 15, sfRightTop);
+                g.DrawString("False", f, Brushes.Black, pval + paintX * space, 50 + paintY * 15, sfRightTop);
             }
             paintY++;
         }
@@ -535,14 +535,14 @@ namespace LogViewer
         /// </summary>
         private void DrawInput2BitRx(Graphics g, string txt, int bitno)
         {
-            g.DrawString(txt, f, Brushes.Black, ptxt + paintX * 300, 50 + paintY * 15, sfLeftTop);
+            g.DrawString(txt, f, Brushes.Black, ptxt + paintX * space, 50 + paintY * 15, sfLeftTop);
             if ((GetWordRx(107) & (1 << bitno)) != 0)
             {
-                g.DrawString("True", ftrue, Brushes.Red, pval + paintX * 300, 50 + paintY * 15, sfRightTop);
+                g.DrawString("True", ftrue, Brushes.Red, pval + paintX * space, 50 + paintY * 15, sfRightTop);
             }
             else
             {
-                g.DrawString("False", f, Brushes.Black, pval + paintX * 300, 50 + paintY * 15, sfRightTop);
+                g.DrawString("False", f, Brushes.Black, pval + paintX * space, 50 + paintY * 15, sfRightTop);
             }
             paintY++;
         }

@@ -173,9 +173,9 @@ namespace WinRobot
             yStart += yDelta;
             g.DrawString(TextData.INSTANCE.GetString("StatKoeretid"), fontA14b, Brushes.Black, x1, yStart);
             long tIL = DbAccess.INSTANCE.GetMovetid();
-            // The stored move time is divided by 10,000,000 to get whole seconds, e.g.
+            // The stored move time is in ticks and is cut to whole seconds, e.g.
             // 36,000,000,000 becomes 3,600 s, shown as 0 days 1 hours.
-            ts = new TimeSpan(0, 0, (int)(tIL / 10000000));
+            ts = new TimeSpan(0, 0, (int)(tIL / TimeSpan.TicksPerSecond));
             s = string.Format("{0} days   {1} hours  {2} minutes  {3} seconds", ts.Days, ts.Hours, ts.Minutes, ts.Seconds);
             g.DrawString(s, fontA14b, Brushes.Black, x2, yStart);
 
