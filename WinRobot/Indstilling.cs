@@ -387,9 +387,9 @@ namespace WinRobot
                 tabPageSynk.Text = TextData.INSTANCE.GetString("SetupTabSynk");
                 tabPageSystem.Text = TextData.INSTANCE.GetString("SetupTabSystem");
 
-                // Axis 1 is disabled so the user can never untick it. Line 54 overwrites this
-                // Checked value with the stored flag, and buttonOK_Click forces it back to true
-                // before saving.
+                // Axis 1 is disabled so the user can never untick it. The stored flag below
+                // overwrites this Checked value, and buttonOK_Click forces it back to true before
+                // saving.
                 this.chAkse1.Checked = true;
                 this.chAkse1.Enabled = false;
 
@@ -511,21 +511,21 @@ namespace WinRobot
                 this.comboRun0punkt.Items[0] = TextData.INSTANCE.GetString("comboNo");
                 // Items are replaced by index, so the designer must already hold at least three
                 // items. The order No, PerAxis, Direct is what run0PunktAfter selects as an index
-                // at line 197.
+                // below.
                 this.comboRun0punkt.Items[1] = TextData.INSTANCE.GetString("comboPerAxis");
                 this.comboRun0punkt.Items[2] = TextData.INSTANCE.GetString("comboDirect");
 
                 //Run nulpunkt type
                 this.cbRunNulType.Items[0] = TextData.INSTANCE.GetString("comboDirect");
                 // The order here is Direct, PerAxis, the reverse of comboRun0punkt. run0punktType
-                // at line 236 is an index into this list.
+                // below is an index into this list.
                 this.cbRunNulType.Items[1] = TextData.INSTANCE.GetString("comboPerAxis");
 
                 //****
                 //Boks
                 //****
                 this.cbBoksType.Items[0] = TextData.INSTANCE.GetString("comboIngen");
-                // boksType at line 239 indexes this list: 0 is "comboIngen", 1 is
+                // boksType below indexes this list: 0 is "comboIngen", 1 is
                 // "comboPicperForm".
                 this.cbBoksType.Items[1] = TextData.INSTANCE.GetString("comboPicperForm");
 
@@ -538,8 +538,8 @@ namespace WinRobot
                 //Synk
                 //*****
                 comboSynkRetning1.Items[0] = TextData.INSTANCE.GetString("SetupImodMinus");
-                // Index 0 must stay Minus and index 1 Plus. Lines 310-315 map synkRetning false to
-                // 0 and true to 1.
+                // Index 0 must stay Minus and index 1 Plus. The Synk block below maps synkRetning
+                // false to 0 and true to 1.
                 comboSynkRetning1.Items[1] = TextData.INSTANCE.GetString("SetupImodPlus");
                 comboSynkRetning2.Items[0] = TextData.INSTANCE.GetString("SetupImodMinus");
                 comboSynkRetning2.Items[1] = TextData.INSTANCE.GetString("SetupImodPlus");
@@ -557,7 +557,7 @@ namespace WinRobot
                 //**************
                 comboHalvflangePlacering.Items[0] = TextData.INSTANCE.GetString("SetupImodMinus");
                 // Same 0/1 order as the direction combos. halvFlangePlacering true selects index 1
-                // at line 325.
+                // below.
                 comboHalvflangePlacering.Items[1] = TextData.INSTANCE.GetString("SetupImodPlus");
 
                 //*******
@@ -588,8 +588,8 @@ namespace WinRobot
 
                 this.numRunAfterFinish.Value = cRobot.Instance.runAfterFinishFrom;
                 this.numRunAfterFinishTo.Value = cRobot.Instance.runAfterFinishTo;
-                // The stored value is used directly as an index into the three items set at lines
-                // 135-137.
+                // The stored value is used directly as an index into the three items set under
+                // Nulpunktsinstillinger above.
                 this.comboRun0punkt.SelectedIndex = cRobot.Instance.run0PunktAfter;
 
                 this.numRun0PunktSpeed.Value = cRobot.Instance.run0PunktSpeed;
@@ -725,8 +725,8 @@ namespace WinRobot
                 this.label36.Text = TextData.INSTANCE.GetString("SetupSekvens");
                 this.label41.Text = TextData.INSTANCE.GetString("SetupRetning");
                 this.label13.Text = TextData.INSTANCE.GetString("SetupSynkPosition");
-                // These labels show the stored axis names, not the text boxes filled at lines
-                // 91-96. Edits made to the names during this session do not appear here.
+                // These labels show the stored axis names, not the textNavn boxes filled
+                // above. Edits made to the names during this session do not appear here.
                 this.label37.Text = cRobot.Instance.akseSetup[0].navn;
                 this.label14.Text = cRobot.Instance.akseSetup[1].navn;
                 this.label15.Text = cRobot.Instance.akseSetup[2].navn;
@@ -800,7 +800,7 @@ namespace WinRobot
                 this.radioComTcpIp2.Text = TextData.INSTANCE.GetString("JoyStickTypeTcpIp");
                 this.radioComSeriel4linjer2.Text = TextData.INSTANCE.GetString("JoyStickTypeSeriel4Linjer");
 
-                // Second joystick channel. Same rule as line 381, with no Panel277 option.
+                // Second joystick channel. Same rule as radioComIngen above, with no Panel277 option.
                 this.radioComIngen2.Checked = (!cRobot.Instance.joyStickTypeSeriel2 && !cRobot.Instance.joyStickTypeTCPIP2 && !cRobot.Instance.joyStickTypeSeriel4linjer2);
                 this.radioComSeriel2.Checked = cRobot.Instance.joyStickTypeSeriel2;
                 this.radioComTcpIp2.Checked = cRobot.Instance.joyStickTypeTCPIP2;
@@ -891,8 +891,8 @@ namespace WinRobot
         /// </summary>
         private void buttonOK_Click(object sender, System.EventArgs e)
         {
-            // Axis 1 is forced enabled before saving, so a stored false loaded at line 54 is never
-            // written back.
+            // Axis 1 is forced enabled before saving, so a stored false loaded by Indstilling_Load is
+            // never written back.
             this.chAkse1.Checked = true;
             // SaveData runs before Close, so the controls still hold the user's values while they
             // are read.
